@@ -7,7 +7,6 @@ using ComponentFactory.Krypton.Toolkit;
 using System.Windows.Forms;
 using System.Drawing;
 
-using PriveRia.DemographyCheck.WindowsClient.Additionals;
 using PriveRia.DemographyCheck.WindowsClient.Evaluation;
 
 namespace PriveRia.DemographyCheck.WindowsClient.Forms

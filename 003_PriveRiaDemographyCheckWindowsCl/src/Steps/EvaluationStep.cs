@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using dotnetCharting;
 using ComponentFactory.Krypton.Toolkit;
 
 using PriveRia.DemographyCheck.Core;
@@ -94,13 +93,13 @@ namespace PriveRia.DemographyCheck.WindowsClient.Steps
             DemographyEvaluation.Current.Initialize();
 
             chartEvaluation.InitializeChart();
+            prognosisViewPanel.EffectiveDate = DemographyAnalysis.Current.EffectiveDate;
 
             // The settings are pushed and the views drawn only after the evaluation and the chart
             // are initialised.
             UpdateRequired(sender, e);
 
             categoriesViewPanel.UpdateCategories();
-            prognosisViewPanel.EffectiveDate = DemographyAnalysis.Current.EffectiveDate;
         }
 
         private void EvaluationStep_Backward(object sender, ChangeStepEventArgs e)

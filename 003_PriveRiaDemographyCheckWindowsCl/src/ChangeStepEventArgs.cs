@@ -3,7 +3,7 @@ using PriveRia.DemographyCheck.WindowsClient.Steps;
 
 namespace PriveRia.DemographyCheck.WindowsClient
 {
-  public class ChangeStepEventHandler : EventArgs
+  public class ChangeStepEventArgs : EventArgs
   {
     private WizardStep step;
     /// <summary>
@@ -27,9 +27,9 @@ namespace PriveRia.DemographyCheck.WindowsClient
     /// Parameterless form leaves Step null, so listeners must handle a change event that names no
     /// target step.
     /// </summary>
-    public ChangeStepEventHandler() : this(null)
+    public ChangeStepEventArgs() : this(null)
     { }
-    public ChangeStepEventHandler(WizardStep step)
+    public ChangeStepEventArgs(WizardStep step)
       : base()
     {
       this.step = step;
