@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace PriveRia.DemographyCheck.Core.ExtendedPrognosis
 {
@@ -7,12 +8,32 @@ namespace PriveRia.DemographyCheck.Core.ExtendedPrognosis
   /// </summary>
   public class PrognosisStatistics
   {
-    #region Members (2)
+    #region Members (4)
 
-    // Public Members (2) 
+    // Public Members (4) 
 
     public PrognosisSubcategory Subcategory { get; private set; }
     public List<Employee> Employees { get; private set; }
+
+    /// <summary>
+    /// The number of the employees employed at the effective date of their YearShift.
+    /// </summary>
+    public int EmployeesCount
+    {
+      get { return this.Employees.Count(e => e.IsEmployed()); }
+    }
+
+    /// <summary>
+    /// The average age of the employees counted by <see cref="EmployeesCount"/>; 0 without any.
+    /// </summary>
+    public decimal AverageAge
+    {
+      get
+      {
+        List<Employee> employed = this.Employees.FindAll(e => e.IsEmployed());
+        return employed.Count > 0 ? employed.Average(e => e.Age) : 0;
+      }
+    }
 
     #endregion Members
 

@@ -40,9 +40,6 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms {
 		}
 
 		private void option_CheckedChanged(object sender, EventArgs e) {
-			// A radio button that loses its check is followed by the one that gains it, so only
-			// the latter raises the event.
-			if (sender is RadioButton && !((RadioButton)sender).Checked) return;
 			if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs("Options"));
 		}
 

@@ -41,7 +41,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 					reference.Title,
 					reference.PresentStatistics.EmployeesCount,
 					reference.Subcategory.ReplacedEmployeesPension,
-					reference.Subcategory.ReplacedEmployeesFluctuation,
+					0m,
 					reference.Subcategory.CustomEmployeesChanges,
 					reference.FutureStatistics.EmployeesCount,
 					reference.PresentStatistics.GetOlderEmployees(Prognosis.IntervalFrom, Prognosis.IntervalTo),

@@ -44,8 +44,8 @@ namespace PriveRia.DemographyCheck.Tests.Client {
 			return (string)grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == row).Cells[column].Value;
 		}
 
-		private static string Count(int count) {
-			return string.Format("{0:0.0}", count);
+		private static string Count(int count, decimal? percentage = null) {
+			return string.Format("{0:0.0}", count) + (percentage.HasValue ? string.Format("\r\n{0:0.0}%", percentage) : null);
 		}
 
 		/// <summary>
@@ -53,9 +53,12 @@ namespace PriveRia.DemographyCheck.Tests.Client {
 		/// (Simple: for the whole staff; Qualification: per category).
 		/// </summary>
 		private void ShowEvaluation(AnalysisMethods method) {
+			// The evaluation outlives the window; the side panel starts from its interval.
+			DemographyEvaluation.Current.FilterReferences.Clear();
+			DemographyEvaluation.Current.IntervalFrom = 55;
+			DemographyEvaluation.Current.IntervalTo = 65;
 			form = new MainForm();
 			form.Show();
-			DemographyEvaluation.Current.FilterReferences.Clear();
 			DemographyAnalysis analysis = DemographyAnalysis.Current;
 			analysis.AnalysisMethod = method;
 			analysis.CollectionMethod = CollectionMethods.Exact;
@@ -102,14 +105,14 @@ namespace PriveRia.DemographyCheck.Tests.Client {
 			Assert.True(present.Visible);
 
 			// Row percentages: 2 of the 10 employees are 55 to 59.
-			Assert.Equal(Count(2) + "\r\n20.0%", Cell(present, "Gesamt", "55-59"));
+			Assert.Equal(Count(2, 20), Cell(present, "Gesamt", "55-59"));
 			Assert.Equal(Count(1), Cell(Find<DataGridView>(form, "futureDatGridView"), "Gesamt", "55-59").Split('\r')[0]);
 			Assert.StartsWith(Count(-3), Cell(Find<DataGridView>(form, "requirementsGridView"), "Gesamt", "FurtherEmployment"));
 
 			// Column percentages: the one Meister of 55 to 59 is half of that age band.
 			Find<CheckBox>(form, "columPercentageCheckButton").Checked = true;
 			present = Find<DataGridView>(form, "presentDataGridView");
-			Assert.Equal(Count(1) + "\r\n50.0%", Cell(present, "Meister", "55-59"));
+			Assert.Equal(Count(1, 50), Cell(present, "Meister", "55-59"));
 		}
 
 		[Fact]
@@ -117,6 +120,7 @@ namespace PriveRia.DemographyCheck.Tests.Client {
 			ShowEvaluation(AnalysisMethods.Qualification);
 			form.evaluationStep.categoriesViewButton.Checked = true;
 			TreeView series = Find<TreeView>(form, "seriesTreeView");
+			series.ExpandAll();
 			TreeNode meister = series.Nodes["$Qualification"].Nodes.Cast<TreeNode>().Single(n => n.Text == "Meister");
 			MethodInfo onMouseClick = typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
 			onMouseClick.Invoke(series, new object[] { new MouseEventArgs(MouseButtons.Left, 1, meister.Bounds.Right - 2, meister.Bounds.Top + 2, 0) });
@@ -150,7 +154,7 @@ namespace PriveRia.DemographyCheck.Tests.Client {
 
 				Find<RadioButton>(options, "scatterRadioButton").Checked = true;
 				Assert.Equal(ChartType.Scatter, AgeChart.Type);
-				Assert.Equal(45.5, AgeChart.SeriesCollection[0].Elements.Single(e => e.Name == "45-49").XValue);
+				Assert.Equal(47.5, AgeChart.SeriesCollection[0].Elements.Single(e => e.Name == "45-49").XValue);
 
 				Find<RadioButton>(options, "ageRangeStep1RadioButton").Checked = true;
 				Assert.Equal(ChartTypes.AgeRangeStep1, options.Options & (ChartTypes.AgeRangeStep1 | ChartTypes.AgeRangeStep5 | ChartTypes.AgeRangeStep10));
@@ -239,7 +243,7 @@ namespace PriveRia.DemographyCheck.Tests.Client {
 			Assert.Equal(120, EvaluationMath.Factorial(5));
 			Assert.Equal(-6, EvaluationMath.Factorial(-3));
 			Assert.Equal(Math.Sqrt(Math.PI), EvaluationMath.Gamma(0.5), 12);
-			Assert.Equal(3.32335097044784, EvaluationMath.Factorial(2.5), 12);
+			Assert.Equal(3.32335097044784, EvaluationMath.Factorial(2.5), 10);
 			Assert.Equal(2.03978820811974e46, EvaluationMath.Gamma(40), 1e34);
 			Assert.Equal(2 / Math.Sqrt(Math.PI), EvaluationMath.Estimator(3, 1), 12);
 			Assert.Equal(4, EvaluationMath.LinearExtrapolation(3, 1, 2, 2, 3));

@@ -168,6 +168,7 @@ namespace PriveRia.DemographyCheck.Tests.Client
         public void GridShowsTheComputedNumbers()
         {
             var form = OpenCommitted();
+            form.Prognosis.AllCategory.FluctuationAbsolute = 2;
             PlanHires(form, 3, null);
 
             Dialog<ExtendedGridForm>(() => Click(form, "gridButton"), gridForm =>
@@ -179,6 +180,7 @@ namespace PriveRia.DemographyCheck.Tests.Client
                     var employed = DemographyAnalysis.Current.Employees.Where(e => e.IsEmployed() && e.GetCategoryValue<string>("Abteilung") == Departments[i]).ToList();
                     object[] row = rows[i];
                     Assert.Equal(employed.Count, Convert.ToInt32(row[1]));
+                    Assert.True(Convert.ToDecimal(row[3]) > 0);
                     Assert.Equal(i == 0 ? 3 : 0, Convert.ToDecimal(row[4]));
                     // now - pension/contract - fluctuation + hires = at the end
                     Assert.Equal(Convert.ToDecimal(row[5]), Convert.ToDecimal(row[1]) - Convert.ToDecimal(row[2]) - Convert.ToDecimal(row[3]) + Convert.ToDecimal(row[4]));
