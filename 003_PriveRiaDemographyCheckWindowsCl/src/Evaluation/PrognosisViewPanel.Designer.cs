@@ -52,9 +52,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 			// effectiveDateTimePicker
 			// 
 			this.effectiveDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-			this.effectiveDateTimePicker.Location = new System.Drawing.Point(150, 4);
+			this.effectiveDateTimePicker.Location = new System.Drawing.Point(140, 4);
 			this.effectiveDateTimePicker.Name = "effectiveDateTimePicker";
-			this.effectiveDateTimePicker.Size = new System.Drawing.Size(90, 20);
+			this.effectiveDateTimePicker.Size = new System.Drawing.Size(100, 20);
 			this.effectiveDateTimePicker.TabIndex = 1;
 			this.effectiveDateTimePicker.ValueChanged += new System.EventHandler(this.invokeUpdateRequired);
 			// 

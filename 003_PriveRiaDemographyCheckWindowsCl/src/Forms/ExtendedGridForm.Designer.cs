@@ -46,7 +46,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 			headerCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 			headerCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
 			this.grid.ColumnHeadersDefaultCellStyle = headerCellStyle;
-			this.grid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.grid.ColumnHeadersHeight = 46;
+			this.grid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.grid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
 			this.categoryColumn,
 			this.presentColumn,
@@ -63,7 +64,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 			this.grid.Name = "grid";
 			this.grid.ReadOnly = true;
 			this.grid.RowHeadersVisible = false;
-			this.grid.Size = new System.Drawing.Size(784, 313);
+			this.grid.Size = new System.Drawing.Size(880, 313);
 			this.grid.TabIndex = 0;
 			// 
 			// categoryColumn
@@ -159,13 +160,13 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 			this.footer.Location = new System.Drawing.Point(0, 313);
 			this.footer.Name = "footer";
 			this.footer.Padding = new System.Windows.Forms.Padding(8);
-			this.footer.Size = new System.Drawing.Size(784, 48);
+			this.footer.Size = new System.Drawing.Size(880, 48);
 			this.footer.TabIndex = 1;
 			// 
 			// closeButton
 			// 
 			this.closeButton.DialogResult = System.Windows.Forms.DialogResult.OK;
-			this.closeButton.Location = new System.Drawing.Point(693, 11);
+			this.closeButton.Location = new System.Drawing.Point(789, 11);
 			this.closeButton.Name = "closeButton";
 			this.closeButton.Size = new System.Drawing.Size(75, 24);
 			this.closeButton.TabIndex = 0;
@@ -178,7 +179,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.CancelButton = this.closeButton;
-			this.ClientSize = new System.Drawing.Size(784, 361);
+			this.ClientSize = new System.Drawing.Size(880, 361);
 			this.Controls.Add(this.grid);
 			this.Controls.Add(this.footer);
 			this.MinimizeBox = false;

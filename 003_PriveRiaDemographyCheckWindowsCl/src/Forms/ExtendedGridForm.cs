@@ -41,7 +41,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 					reference.Title,
 					reference.PresentStatistics.EmployeesCount,
 					reference.Subcategory.ReplacedEmployeesPension,
-					0m,
+					reference.Subcategory.ReplacedEmployeesFluctuation,
 					reference.Subcategory.CustomEmployeesChanges,
 					reference.FutureStatistics.EmployeesCount,
 					reference.PresentStatistics.GetOlderEmployees(Prognosis.IntervalFrom, Prognosis.IntervalTo),
