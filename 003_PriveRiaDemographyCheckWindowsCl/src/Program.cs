@@ -6,7 +6,7 @@ namespace PriveRia.DemographyCheck.WindowsClient
     static class Program
     {
         /// <summary>
-        /// Der Haupteinstiegspunkt für die Anwendung.
+        /// Starts the wizard with a new analysis.
         /// </summary>
         [STAThread]
         static void Main()

@@ -59,5 +59,22 @@ namespace PriveRia.DemographyCheck.Tests
             prognosis.ResetFluctuation();
             Assert.Equal(0, technik.AgeSections.Sum(s => s.Absolute));
         }
+
+        // Simple: 2 leavers a year over 10 years are 20, shared out as 6.67 each over three equal
+        // departments; the shares add up to the period total.
+        [Fact]
+        public void SharedFluctuationAddsUpToThePeriodTotal()
+        {
+            var analysis = DemographyAnalysis.Create();
+            analysis.EffectiveDate = new DateTime(2020, 1, 1);
+            foreach (var department in new[] { "A", "B", "C" })
+                analysis.Employees.AddRange(Enumerable.Range(0, 12).Select(i => Born(1985 + i, 3, 1, department)));
+            var prognosis = new Prognosis() { Category = "Abteilung", TimeSpan = 10 };
+            prognosis.InitializeSubCategories();
+            prognosis.AllCategory.FluctuationAbsolute = 2;
+
+            prognosis.Compute(10, 65);
+            Assert.Equal(20, prognosis.SubCategories.Sum(s => s.ReplacedEmployeesFluctuation));
+        }
     }
 }

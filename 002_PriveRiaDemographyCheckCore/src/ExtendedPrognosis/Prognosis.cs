@@ -93,6 +93,8 @@ namespace PriveRia.DemographyCheck.Core.ExtendedPrognosis
     public List<PrognosisReference> Compute(int timeSpan, int pensionAge)
     {
       List<PrognosisReference> references = new List<PrognosisReference>();
+      decimal sharedFluctuation = 0;
+      int sharedLeavers = 0;
       foreach (PrognosisSubcategory subCategory in this.SubCategories)
       {
         PrognosisReference reference = new PrognosisReference(this, subCategory);
@@ -109,11 +111,14 @@ namespace PriveRia.DemographyCheck.Core.ExtendedPrognosis
             pension++;
         }
 
-        // The yearly fluctuation: in Simple the whole category's, shared out by size.
-        decimal fluctuation = this.AnalysisMethod == AnalysisMethods.Simple
-          ? (decimal)this.AllCategory.FluctuationAbsolute * subCategory.EmployeeCount / this.AllCategory.EmployeeCount
-          : subCategory.FluctuationAbsolute;
-        int count = Math.Min((int)decimal.Round(fluctuation * timeSpan), reference.FutureEmployees.Count);
+        // The fluctuation of the period: in Simple the whole category's, shared out by size. The
+        // running total is rounded, so the shares add up to the rounded period total.
+        sharedFluctuation += this.AnalysisMethod == AnalysisMethods.Simple
+          ? (decimal)this.AllCategory.FluctuationAbsolute * timeSpan * subCategory.EmployeeCount / this.AllCategory.EmployeeCount
+          : subCategory.FluctuationAbsolute * timeSpan;
+        int share = (int)decimal.Round(sharedFluctuation) - sharedLeavers;
+        sharedLeavers += share;
+        int count = Math.Min(share, reference.FutureEmployees.Count);
 
         // The bands' Absolute values say how the leavers spread over the present ages; what they
         // leave open is taken evenly from the rest.
