@@ -57,7 +57,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 
 		#endregion 
 
-		private Series CreateSeries(Chart chart, SeriesReference reference, decimal timeShift) {
+		protected virtual Series CreateSeries(Chart chart, SeriesReference reference, decimal timeShift) {
 			// Invisible references return null, so callers must expect ChartSeries and
 			// ShiftedChartSeries to be null.
 			if (!reference.Visible) return null;

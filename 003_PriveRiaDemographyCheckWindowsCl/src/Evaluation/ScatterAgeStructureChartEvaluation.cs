@@ -9,9 +9,9 @@ using dotnetCHARTING.WinForms;
 namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 	/// <summary>
 	/// Draws the age structure as a scatter chart: one point per age band at its age, today and,
-	/// with a time shift, after it.
+	/// with a time shift, after it. The series are chosen as in the combo chart.
 	/// </summary>
-	public class ScatterAgeStructureChartEvaluation : ChartEvaluationBase {
+	public class ScatterAgeStructureChartEvaluation : ComboAgeStructureChartEvaluation {
 
 		public ScatterAgeStructureChartEvaluation(DemographyEvaluation evaluation)
 			: base(evaluation) {
@@ -26,38 +26,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 			chart.InitializeAgeStructureChart(evaluation);
 		}
 
-		public override void Update(Chart chart) {
-			if (evaluation.ShowPercentages) chart.YAxis.FormatString = "{0}%";
-			else chart.YAxis.FormatString = "{0}";
-
-			int numVisibleSeries = 0;
-			foreach (var reference in evaluation.SeriesReferences) {
-				if (reference.Visible) numVisibleSeries++;
-			}
-
-			chart.SeriesCollection.Clear();
-			foreach (var reference in evaluation.SeriesReferences) {
-				// The same series as in the combo chart: none for references without present
-				// employees, and the total only alone when ExtraTotal is set.
-				if (reference.PresentEmployees.Count == 0) continue;
-				if (reference.TotalSeries && DemographyAnalysis.Current.ChartType.HasFlag(ChartTypes.ExtraTotal) && numVisibleSeries > 1) continue;
-
-				reference.ShiftedChartSeries = (evaluation.TimeShift != 0) ? CreateSeries(chart, reference, evaluation.TimeShift) : null;
-				// Today's points are drawn alone without a shift, or beside the shifted ones when
-				// ExtraAbsolute is set.
-				if (evaluation.TimeShift == 0 || DemographyAnalysis.Current.ChartType.HasFlag(ChartTypes.ExtraAbsolute))
-					reference.ChartSeries = CreateSeries(chart, reference, 0);
-				else
-					reference.ChartSeries = null;
-				if (reference.ChartSeries != null && reference.ShiftedChartSeries != null) reference.ShiftedChartSeries.LegendEntry.Visible = false;
-			}
-
-			chart.RefreshChart();
-		}
-
 		#endregion
 
-		private Series CreateSeries(Chart chart, SeriesReference reference, int timeShift) {
+		protected override Series CreateSeries(Chart chart, SeriesReference reference, decimal timeShift) {
 			if (!reference.Visible) return null;
 			Series s = new Series(reference.Title);
 			s.Type = SeriesType.Spline;
