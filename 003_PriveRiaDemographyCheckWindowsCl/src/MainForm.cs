@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using PriveRia.DemographyCheck.Compatibility;
 using PriveRia.DemographyCheck.Core;
+using PriveRia.DemographyCheck.WindowsClient.Evaluation;
 using PriveRia.DemographyCheck.WindowsClient.Steps;
 
 namespace PriveRia.DemographyCheck.WindowsClient
@@ -82,7 +83,8 @@ namespace PriveRia.DemographyCheck.WindowsClient
 
         /// <summary>
         /// Opens a file of version 2.0, or converts one of version 1.x, and starts again at the
-        /// first step. A file of another kind leaves the current analysis as it is.
+        /// first step without the filters of the last evaluation. A file of another kind, or one
+        /// that cannot be read, leaves the current analysis as it is.
         /// </summary>
         public void OpenAnalysis(string fileName)
         {
@@ -93,12 +95,13 @@ namespace PriveRia.DemographyCheck.WindowsClient
                 else
                     DemographyAnalysis.Open(fileName);
             }
-            catch (NotSupportedException)
+            catch (Exception exception) when (exception is NotSupportedException || exception is InvalidOperationException)
             {
                 MessageBox.Show("Die Datei \"" + fileName + "\" konnte nicht geöffnet werden. Sie ist keine gültige Analyse-Datei.",
                                 "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            DemographyEvaluation.Current.FilterReferences.Clear();
             ageStructureStep.QualificationIndex = -1;
             ShowStep(categoriesStep);
         }
@@ -122,6 +125,7 @@ namespace PriveRia.DemographyCheck.WindowsClient
         private void newButton_Click(object sender, EventArgs e)
         {
             DemographyAnalysis.Create();
+            DemographyEvaluation.Current.FilterReferences.Clear();
             ageStructureStep.QualificationIndex = -1;
             ShowStep(categoriesStep);
         }

@@ -102,7 +102,8 @@ namespace ComponentFactory.Krypton.Toolkit
         public ButtonStyle ButtonStyle { get; set; }
 
         /// <summary>
-        /// Gets or sets the orientation of the content (kept only).
+        /// Gets or sets the orientation of the content: Left and Right turn the image and the text
+        /// by 90 degrees, Right to be read from top to bottom, and AutoSize fits the turned content.
         /// </summary>
         public VisualOrientation Orientation { get; set; }
 
@@ -116,6 +117,43 @@ namespace ComponentFactory.Krypton.Toolkit
         /// The check set the button belongs to, if any.
         /// </summary>
         internal KryptonCheckSet CheckSet { get; set; }
+
+        private bool IsTurned
+        {
+            get { return Orientation == VisualOrientation.Left || Orientation == VisualOrientation.Right; }
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            if (!IsTurned)
+                return base.GetPreferredSize(proposedSize);
+            Size size = base.GetPreferredSize(new Size(proposedSize.Height, proposedSize.Width));
+            return new Size(size.Height, size.Width);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (!IsTurned)
+            {
+                base.OnPaint(e);
+                return;
+            }
+            Graphics g = e.Graphics;
+            ControlPaint.DrawButton(g, ClientRectangle, Checked ? ButtonState.Pushed : ButtonState.Normal);
+            // Turned, the button's height runs along the content and its width across it.
+            if (Orientation == VisualOrientation.Right)
+                g.TranslateTransform(Width, 0);
+            else
+                g.TranslateTransform(0, Height);
+            g.RotateTransform(Orientation == VisualOrientation.Right ? 90 : -90);
+            Size text = TextRenderer.MeasureText(Text, Font);
+            Size image = Image != null ? Image.Size : Size.Empty;
+            int x = (Height - image.Width - text.Width) / 2;
+            if (Image != null)
+                g.DrawImage(Image, x, (Width - image.Height) / 2, image.Width, image.Height);
+            TextRenderer.DrawText(g, Text, Font, new Point(x + image.Width, (Width - text.Height) / 2), Enabled ? ForeColor : SystemColors.GrayText);
+            g.ResetTransform();
+        }
 
         protected override void OnClick(System.EventArgs e)
         {

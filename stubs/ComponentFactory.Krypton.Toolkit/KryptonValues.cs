@@ -81,6 +81,9 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public enum VisualOrientation
     {
+        Top,
+        Bottom,
+        Left,
         Right
     }
 

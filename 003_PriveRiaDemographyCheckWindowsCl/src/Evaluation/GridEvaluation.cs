@@ -46,6 +46,12 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
             UpdatePresentAgeStructureGrid();
             CreateFutureAgeStructureGrid();
             CreateRequirementsGrid();
+
+            // Explicit heights give the percentages their second line where AutoSizeRowsMode is
+            // not honoured.
+            foreach (DataGridView grid in new DataGridView[] { presentDataGridView, futureDatGridView, requirementsGridView })
+                foreach (DataGridViewRow row in grid.Rows)
+                    row.Height = grid.RowTemplate.Height + (Evaluation.ShowPercentages ? grid.Font.Height : 0);
         }
 
         private void UpdatePresentAgeStructureGrid()

@@ -76,10 +76,17 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 		}
 
 		/// <summary>
+		/// The filtered employees that are employed at the effective date.
+		/// </summary>
+		public List<Employee> PresentEmployees {
+			get { return FilteredEmployees.FindAll(e => e.IsEmployed()); }
+		}
+
+		/// <summary>
 		/// The unfiltered employees that pass DemographyEvaluation.FilterReferences: for each
 		/// category with filters set, an employee must have one of the filtered values.
 		/// </summary>
-		public List<Employee> PresentEmployees {
+		private List<Employee> FilteredEmployees {
 			get {
 				List<Employee> employees = UnfilteredEmployees;
 				List<string> filteredCategories = new List<string>();
@@ -99,8 +106,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 		}
 
 		/// <summary>
-		/// The present employees aged by the time shift of the last Compute that are still
-		/// employed then.
+		/// The filtered employees aged by the time shift of the last Compute that are employed
+		/// then, also those admitted after the effective date.
 		/// </summary>
 		public List<Employee> FutureEmployees { get; private set; }
 
@@ -123,18 +130,17 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 		#region Methods
 
 		/// <summary>
-		/// Ages clones of the present employees by timeShift years and keeps those still employed
-		/// then as FutureEmployees; both lists are split into age sections.
+		/// Ages clones of the filtered employees by timeShift years and keeps those employed then
+		/// as FutureEmployees; present and future employees are split into age sections.
 		/// </summary>
 		public void Compute(int timeShift) {
-			List<Employee> presentEmployees = PresentEmployees;
 			FutureEmployees = new List<Employee>();
-			foreach (Employee employee in presentEmployees) {
+			foreach (Employee employee in FilteredEmployees) {
 				Employee futureEmployee = employee.Clone();
 				futureEmployee.YearShift += timeShift;
 				if (futureEmployee.IsEmployed()) FutureEmployees.Add(futureEmployee);
 			}
-			PresentAgeSections = DemographyAnalysis.Current.GetAgeSections(presentEmployees);
+			PresentAgeSections = DemographyAnalysis.Current.GetAgeSections(PresentEmployees);
 			FutureAgeSections = DemographyAnalysis.Current.GetAgeSections(FutureEmployees);
 		}
 

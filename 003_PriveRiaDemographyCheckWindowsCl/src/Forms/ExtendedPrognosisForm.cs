@@ -448,6 +448,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms {
 				case Prognosis.PrognosisChartType.Lines:
 				case Prognosis.PrognosisChartType.StackedLines:
 					this.ageStructureChart.Type = dotnetCHARTING.WinForms.ChartType.Scatter;
+					this.ageStructureChart.YAxis.Scale = this.Prognosis.ChartType == Prognosis.PrognosisChartType.StackedLines
+						? dotnetCHARTING.WinForms.Scale.Stacked : dotnetCHARTING.WinForms.Scale.Normal;
 					this.ageStructureChart.XAxis.Interval = 5;
 					this.ageStructureChart.XAxis.Minimum = 10;
 

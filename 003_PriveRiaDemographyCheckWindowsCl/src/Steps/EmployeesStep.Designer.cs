@@ -146,6 +146,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Steps {
             this.Name = "EmployeesStep";
             this.Size = new System.Drawing.Size(475, 420);
             this.Forward += new System.EventHandler<PriveRia.DemographyCheck.WindowsClient.ChangeStepEventArgs>(this.EmployeesStep_Forward);
+            this.Backward += new System.EventHandler<PriveRia.DemographyCheck.WindowsClient.ChangeStepEventArgs>(this.EmployeesStep_Backward);
             this.Shown += new System.EventHandler(this.EmployeesStep_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.employeesGridView)).EndInit();
             this.ResumeLayout(false);

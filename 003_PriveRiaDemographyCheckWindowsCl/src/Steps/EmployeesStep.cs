@@ -27,12 +27,15 @@ namespace PriveRia.DemographyCheck.WindowsClient.Steps
 
         private void EmployeesStep_Shown(object sender, EventArgs e)
         {
+            // The columns change while the grid holds no rows, so that every row gets all cells.
+            employeesGridView.Rows.Clear();
+            employeesGridView.AllowUserToAddRows = false;
             while (employeesGridView.Columns.Count > FixedColumnsCount)
                 employeesGridView.Columns.RemoveAt(employeesGridView.Columns.Count - 1);
             foreach (string category in DemographyAnalysis.Current.Categories)
                 AddCategoryColumn(category);
+            employeesGridView.AllowUserToAddRows = true;
 
-            employeesGridView.Rows.Clear();
             foreach (Employee employee in DemographyAnalysis.Current.Employees)
             {
                 DataGridViewRow row = employeesGridView.Rows[employeesGridView.Rows.Add()];
@@ -70,9 +73,15 @@ namespace PriveRia.DemographyCheck.WindowsClient.Steps
             return cell.Value;
         }
 
+        /// <summary>
+        /// Gives the cell's date, also one typed as text in the current culture, or MinValue.
+        /// </summary>
         private static DateTime GetDate(DataGridViewCell cell)
         {
-            return cell.Value is DateTime ? (DateTime)cell.Value : DateTime.MinValue;
+            DateTime date;
+            if (cell.Value is DateTime)
+                return (DateTime)cell.Value;
+            return cell.Value != null && DateTime.TryParse(cell.Value.ToString(), out date) ? date : DateTime.MinValue;
         }
 
         private void EmployeesStep_Forward(object sender, ChangeStepEventArgs e)
@@ -89,8 +98,15 @@ namespace PriveRia.DemographyCheck.WindowsClient.Steps
                 e.Cancel = true;
                 return;
             }
+            EmployeesStep_Backward(sender, e);
+        }
 
-            // The rows are written back to their employees; rows left empty are dropped.
+        /// <summary>
+        /// Writes the rows back to their employees; rows left empty are dropped.
+        /// </summary>
+        private void EmployeesStep_Backward(object sender, ChangeStepEventArgs e)
+        {
+            employeesGridView.EndEdit();
             List<Employee> employees = new List<Employee>();
             foreach (DataGridViewRow row in employeesGridView.Rows)
             {

@@ -209,15 +209,21 @@ namespace PriveRia.DemographyCheck.Tests.Client {
 		}
 
 		[Theory]
-		[InlineData(3, new[] { 61, 43, 25 })]
-		[InlineData(10, new[] { 68, 32 })]
+		[InlineData(0, new[] { 58, 40, 22 })]
+		[InlineData(3, new[] { 61, 43, 25, 33 })]
+		[InlineData(10, new[] { 68, 32, 40 })]
 		public void FutureEmployeesAreAgedAndStillEmployed(int timeShift, int[] futureAges) {
+			DemographyEvaluation.Current.FilterReferences.Clear();
 			DemographyAnalysis analysis = DemographyAnalysis.Create();
 			analysis.EffectiveDate = new DateTime(2020, 6, 30);
+			// Present are those employed at the effective date: not the one who left before it,
+			// nor the one who joins after it and is among the future employees.
 			analysis.Employees = new List<Employee> {
 				new Employee { Age = 58 },
 				new Employee { Birthday = new DateTime(1980, 1, 1), ResignationDate = new DateTime(2025, 12, 31) },
-				new Employee { Age = 22 }
+				new Employee { Age = 22 },
+				new Employee { Age = 50, ResignationDate = new DateTime(2020, 6, 15) },
+				new Employee { Age = 30, AdmissionDate = new DateTime(2021, 1, 1) }
 			};
 			SeriesReference total = new SeriesReference();
 			total.Compute(timeShift);

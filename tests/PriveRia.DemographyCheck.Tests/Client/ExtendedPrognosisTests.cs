@@ -209,6 +209,9 @@ namespace PriveRia.DemographyCheck.Tests.Client
                 Field<RadioButton>(options, "lineChartRadioButton").Checked = true;
                 Assert.Equal(Prognosis.PrognosisChartType.StackedLines, prognosis.ChartType);
                 Assert.Equal(ChartType.Scatter, ageChart.Type);
+                Assert.Equal(Scale.Stacked, ageChart.YAxis.Scale);
+                Field<CheckBox>(options, "stackedCheckBox").Checked = false;
+                Assert.Equal(Scale.Normal, ageChart.YAxis.Scale);
 
                 Field<FlowLayoutPanel>(options, "seriesPanel").Controls.OfType<CheckBox>().Single(c => c.Text == "Vertrieb").Checked = false;
                 Assert.Equal(new[] { "Vertrieb" }, prognosis.ChartValueFilter);

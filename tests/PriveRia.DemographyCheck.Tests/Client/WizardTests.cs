@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using PriveRia.DemographyCheck.Core;
 using PriveRia.DemographyCheck.WindowsClient;
+using PriveRia.DemographyCheck.WindowsClient.Evaluation;
 using Xunit;
 
 namespace PriveRia.DemographyCheck.Tests.Client
@@ -218,22 +219,49 @@ namespace PriveRia.DemographyCheck.Tests.Client
             Find<TextBox>("categoryTextBox").Text = "Abteilung";
             Click("addCategoryButton");
             DataGridView grid = Find<DataGridView>("employeesGridView");
+            // A text that is no date counts as no birthday; a typed date stays text in its cell.
+            grid.Rows.Add("kein Datum", null, null, "Azubi", null);
+            Assert.Equal("Fehler", CloseMessageBox(() => Click("forwardButton")));
             grid.Rows.Add(new DateTime(1960, 5, 1), new DateTime(1990, 1, 1), null, "Meister", "Technik");
             grid.Rows.Add(new DateTime(1985, 3, 1), null, new DateTime(2030, 6, 30), "Geselle", "Verwaltung");
-            grid.Rows.Add(new DateTime(1999, 9, 9), null, null, null, null);
+            grid.Rows.Add(new DateTime(1999, 9, 9).ToShortDateString(), null, null, null, null);
             Click("forwardButton");
 
             Assert.True(form.evaluationStep.Visible);
             List<Employee> employees = DemographyAnalysis.Current.Employees;
             Assert.Equal(new[] { "Abteilung" }, DemographyAnalysis.Current.Categories);
-            Assert.Equal(new DateTime(1990, 1, 1), employees[0].AdmissionDate);
-            Assert.Equal(new DateTime(2030, 6, 30), employees[1].ResignationDate);
-            Assert.Equal(new object[] { "Technik", "Verwaltung", null }, employees.Select(e => e.GetCategoryValue<object>("Abteilung")));
-            Assert.Equal(new[] { "Meister", "Geselle", null }, employees.Select(e => e.Qualification));
+            Assert.False(employees[0].HasBirthday);
+            Assert.Equal(new DateTime(1990, 1, 1), employees[1].AdmissionDate);
+            Assert.Equal(new DateTime(2030, 6, 30), employees[2].ResignationDate);
+            Assert.Equal(new DateTime(1999, 9, 9), employees[3].Birthday);
+            Assert.Equal(new object[] { null, "Technik", "Verwaltung", null }, employees.Select(e => e.GetCategoryValue<object>("Abteilung")));
+            Assert.Equal(new[] { "Azubi", "Meister", "Geselle", null }, employees.Select(e => e.Qualification));
 
             Click("backButton");
             Assert.True(form.employeesStep.Visible);
-            Assert.Equal("Verwaltung", grid.Rows[1].Cells[4].Value);
+            Assert.Equal("Verwaltung", grid.Rows[2].Cells[4].Value);
+
+            // Rows typed and left with Zurück are kept.
+            grid.Rows.Add(new DateTime(2001, 2, 3).ToShortDateString(), null, null, null, "Lager");
+            Click("backButton");
+            Click("forwardButton");
+            Assert.Equal(new DateTime(2001, 2, 3), DemographyAnalysis.Current.Employees[4].Birthday);
+            Assert.Equal("Lager", grid.Rows[4].Cells[4].Value);
+
+            // Saved and opened at the start of the program, every row has all its cells.
+            string file = Path.GetTempFileName();
+            DemographyAnalysis.Current.FileName = file;
+            ClickTool("saveButton");
+            using (MainForm opened = new MainForm())
+            {
+                opened.Show();
+                opened.OpenAnalysis(file);
+                File.Delete(file);
+                ((Button)opened.Controls.Find("forwardButton", true).Single()).PerformClick();
+                grid = (DataGridView)opened.Controls.Find("employeesGridView", true).Single();
+                Assert.Equal(6, grid.Rows.Count);
+                Assert.All(grid.Rows.Cast<DataGridViewRow>(), row => Assert.Equal(grid.Columns.Count, row.Cells.Count));
+            }
         }
 
         [Fact]
@@ -251,8 +279,10 @@ namespace PriveRia.DemographyCheck.Tests.Client
                 Assert.True(form.categoriesStep.Visible);
                 Assert.Empty(DemographyAnalysis.Current.Employees);
 
+                DemographyEvaluation.Current.FilterReferences.Add(new SeriesReference("$Qualification", "Alle"));
                 form.OpenAnalysis(file);
                 Assert.Equal(file, DemographyAnalysis.Current.FileName);
+                Assert.Empty(DemographyEvaluation.Current.FilterReferences);
                 DataGridView grid = Find<DataGridView>("categoriesGridView");
                 Assert.Equal(new object[] { "Alle", 2 }, new[] { grid.Rows[0].Cells[0].Value, grid.Rows[0].Cells[1].Value });
                 Click("forwardButton");
@@ -267,6 +297,8 @@ namespace PriveRia.DemographyCheck.Tests.Client
 
                 File.WriteAllText(bad, "keine Analyse");
                 DemographyAnalysis current = DemographyAnalysis.Current;
+                Assert.Equal("Fehler", CloseMessageBox(() => form.OpenAnalysis(bad)));
+                File.WriteAllText(bad, "<DemographyAnalysis><AnalysisMethod>Bogus</AnalysisMethod></DemographyAnalysis>");
                 Assert.Equal("Fehler", CloseMessageBox(() => form.OpenAnalysis(bad)));
                 Assert.Same(current, DemographyAnalysis.Current);
             }
