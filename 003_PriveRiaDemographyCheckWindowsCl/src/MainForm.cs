@@ -138,6 +138,8 @@ namespace PriveRia.DemographyCheck.WindowsClient
 
         private void saveButton_Click(object sender, EventArgs e)
         {
+            if (currentStep == employeesStep)
+                employeesStep.OnBackward(new ChangeStepEventArgs(null));
             if (String.IsNullOrEmpty(DemographyAnalysis.Current.FileName))
                 saveAsButton_Click(sender, e);
             else
@@ -146,6 +148,8 @@ namespace PriveRia.DemographyCheck.WindowsClient
 
         private void saveAsButton_Click(object sender, EventArgs e)
         {
+            if (currentStep == employeesStep)
+                employeesStep.OnBackward(new ChangeStepEventArgs(null));
             if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
             {
                 DemographyAnalysis.Current.FileName = saveFileDialog.FileName;

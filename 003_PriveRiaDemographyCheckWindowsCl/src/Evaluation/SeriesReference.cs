@@ -106,8 +106,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 		}
 
 		/// <summary>
-		/// The filtered employees aged by the time shift of the last Compute that are employed
-		/// then, also those admitted after the effective date.
+		/// The present employees aged by the time shift of the last Compute that are still
+		/// employed then.
 		/// </summary>
 		public List<Employee> FutureEmployees { get; private set; }
 
@@ -130,12 +130,12 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 		#region Methods
 
 		/// <summary>
-		/// Ages clones of the filtered employees by timeShift years and keeps those employed then
-		/// as FutureEmployees; present and future employees are split into age sections.
+		/// Ages clones of the present employees by timeShift years and keeps those still employed
+		/// then as FutureEmployees; present and future employees are split into age sections.
 		/// </summary>
 		public void Compute(int timeShift) {
 			FutureEmployees = new List<Employee>();
-			foreach (Employee employee in FilteredEmployees) {
+			foreach (Employee employee in PresentEmployees) {
 				Employee futureEmployee = employee.Clone();
 				futureEmployee.YearShift += timeShift;
 				if (futureEmployee.IsEmployed()) FutureEmployees.Add(futureEmployee);

@@ -62,6 +62,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Steps
             if (category.Length == 0 || DemographyAnalysis.Current.Categories.Contains(category))
                 return;
             DemographyAnalysis.Current.Categories.Add(category);
+            // Without a current cell, the new row gets the column's cell too.
+            employeesGridView.CurrentCell = null;
             AddCategoryColumn(category);
             categoryTextBox.Clear();
         }

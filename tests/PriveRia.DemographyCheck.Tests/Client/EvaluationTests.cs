@@ -210,14 +210,14 @@ namespace PriveRia.DemographyCheck.Tests.Client {
 
 		[Theory]
 		[InlineData(0, new[] { 58, 40, 22 })]
-		[InlineData(3, new[] { 61, 43, 25, 33 })]
-		[InlineData(10, new[] { 68, 32, 40 })]
+		[InlineData(3, new[] { 61, 43, 25 })]
+		[InlineData(10, new[] { 68, 32 })]
 		public void FutureEmployeesAreAgedAndStillEmployed(int timeShift, int[] futureAges) {
 			DemographyEvaluation.Current.FilterReferences.Clear();
 			DemographyAnalysis analysis = DemographyAnalysis.Create();
 			analysis.EffectiveDate = new DateTime(2020, 6, 30);
 			// Present are those employed at the effective date: not the one who left before it,
-			// nor the one who joins after it and is among the future employees.
+			// nor the one who joins after it, who is not among the future employees either.
 			analysis.Employees = new List<Employee> {
 				new Employee { Age = 58 },
 				new Employee { Birthday = new DateTime(1980, 1, 1), ResignationDate = new DateTime(2025, 12, 31) },

@@ -248,6 +248,14 @@ namespace PriveRia.DemographyCheck.Tests.Client
             Assert.Equal(new DateTime(2001, 2, 3), DemographyAnalysis.Current.Employees[4].Birthday);
             Assert.Equal("Lager", grid.Rows[4].Cells[4].Value);
 
+            // A category added with the new row current gives every row its cell; a row typed
+            // on this step is saved from here.
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];
+            Find<TextBox>("categoryTextBox").Text = "Standort";
+            Click("addCategoryButton");
+            Assert.All(grid.Rows.Cast<DataGridViewRow>(), row => Assert.Equal(6, row.Cells.Count));
+            grid.Rows.Add(new DateTime(1970, 4, 4), null, null, null, null, "Köln");
+
             // Saved and opened at the start of the program, every row has all its cells.
             string file = Path.GetTempFileName();
             DemographyAnalysis.Current.FileName = file;
@@ -259,7 +267,8 @@ namespace PriveRia.DemographyCheck.Tests.Client
                 File.Delete(file);
                 ((Button)opened.Controls.Find("forwardButton", true).Single()).PerformClick();
                 grid = (DataGridView)opened.Controls.Find("employeesGridView", true).Single();
-                Assert.Equal(6, grid.Rows.Count);
+                Assert.Equal(7, grid.Rows.Count);
+                Assert.Equal("Köln", grid.Rows[5].Cells[5].Value);
                 Assert.All(grid.Rows.Cast<DataGridViewRow>(), row => Assert.Equal(grid.Columns.Count, row.Cells.Count));
             }
         }
