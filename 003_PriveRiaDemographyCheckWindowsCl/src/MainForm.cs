@@ -136,24 +136,30 @@ namespace PriveRia.DemographyCheck.WindowsClient
                 OpenAnalysis(openFileDialog.FileName);
         }
 
-        private void saveButton_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Saves the analysis; when the employee list is shown, its rows are written back first.
+        /// </summary>
+        private void SaveAnalysis()
         {
             if (currentStep == employeesStep)
                 employeesStep.OnBackward(new ChangeStepEventArgs(null));
+            DemographyAnalysis.Current.Save();
+        }
+
+        private void saveButton_Click(object sender, EventArgs e)
+        {
             if (String.IsNullOrEmpty(DemographyAnalysis.Current.FileName))
                 saveAsButton_Click(sender, e);
             else
-                DemographyAnalysis.Current.Save();
+                SaveAnalysis();
         }
 
         private void saveAsButton_Click(object sender, EventArgs e)
         {
-            if (currentStep == employeesStep)
-                employeesStep.OnBackward(new ChangeStepEventArgs(null));
             if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
             {
                 DemographyAnalysis.Current.FileName = saveFileDialog.FileName;
-                DemographyAnalysis.Current.Save();
+                SaveAnalysis();
             }
         }
 
