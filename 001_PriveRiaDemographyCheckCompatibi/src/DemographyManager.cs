@@ -199,10 +199,10 @@ namespace PriveRia.DemographyCheck.Compatibility
         serializer.Serialize(data, this);
       }
 
-      // Rereading the written file resets the baseline that IsChanged compares against.
+      // Rereading the written file resets this instance's baseline that IsChanged compares against.
       using (StreamReader sr = new StreamReader(fileName, Encoding.UTF8))
       {
-        current.originalData = sr.ReadToEnd();
+        originalData = sr.ReadToEnd();
       }
     }
 

@@ -39,10 +39,9 @@ namespace PriveRia.DemographyCheck.Core.ExtendedPrognosis
     public decimal ReplacedEmployeesFluctuation { get; set; }
     public decimal ReplacedEmployeesPensionAndFluctuation { get { return this.ReplacedEmployeesPension + this.ReplacedEmployeesFluctuation; } }
     /// <summary>
-    /// For example, 6 replaced out of 120 employees gives 5. With no employees the double division
-    /// is not finite, and the cast to decimal throws.
+    /// For example, 6 replaced out of 120 employees gives 5. With no employees it is 0.
     /// </summary>
-    public decimal ReplacedEmployeesPensionAndFluctuationPercent { get { return (decimal)(100d * (double)ReplacedEmployeesPensionAndFluctuation / this.EmployeeCount); } }
+    public decimal ReplacedEmployeesPensionAndFluctuationPercent { get { return this.EmployeeCount == 0 ? 0 : (decimal)(100d * (double)ReplacedEmployeesPensionAndFluctuation / this.EmployeeCount); } }
     public decimal ReplacedEmployees
     {
       get

@@ -254,10 +254,12 @@ namespace PriveRia.DemographyCheck.WindowsClient.Controls
                 // edge.
                 format.Alignment = StringAlignment.Far;
 
-                e.Graphics.DrawString(StateText, StateTextFont,
-                    new SolidBrush(StateTextForeColor),
-                    stateTextArea, format);
+                using (SolidBrush stateTextBrush = new SolidBrush(StateTextForeColor))
+                    e.Graphics.DrawString(StateText, StateTextFont,
+                        stateTextBrush,
+                        stateTextArea, format);
             }
+            format.Dispose();
 
             if (StateImage != null)
             {
@@ -389,7 +391,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Controls
             if (StateImage != null)
                 return new RectangleF(
                     Width - StateImage.Width - 10,
-                    Math.Abs(HeaderHeight / 2 - StateImage.Width / 2),
+                    Math.Abs(HeaderHeight / 2 - StateImage.Height / 2),
                     StateImage.Width, StateImage.Height);
             else
                 return RectangleF.Empty;

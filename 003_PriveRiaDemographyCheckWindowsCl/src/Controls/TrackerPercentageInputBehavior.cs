@@ -158,9 +158,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Controls
                 // back into each other.
                 percentageControl.ValueChanged -= percentageControl_ValueChanged;
                 // The percentage is snapped to the whole absolute value; with total 50 and
-                // absolute 1 it becomes 2.
-                percentageControl.Value =
-                    newAbsoluteValue * TrackerResolution / TotalAbsolute;
+                // absolute 1 it becomes 2. A total of zero leaves nothing to share, so 0%.
+                percentageControl.Value = TotalAbsolute == 0 ? 0
+                    : newAbsoluteValue * TrackerResolution / TotalAbsolute;
                 percentageControl.ValueChanged += percentageControl_ValueChanged;
 
                 absoluteControl.ValueChanged -= absoluteControl_ValueChanged;
@@ -210,8 +210,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Controls
             {
 
                 percentageControl.ValueChanged -= percentageControl_ValueChanged;
-                percentageControl.Value =
-                    newAbsoluteValue * TrackerResolution / TotalAbsolute;
+                percentageControl.Value = TotalAbsolute == 0 ? 0
+                    : newAbsoluteValue * TrackerResolution / TotalAbsolute;
                 percentageControl.ValueChanged += percentageControl_ValueChanged;
 
                 trackBarControl.ValueChanged -= trackBarControl_ValueChanged;

@@ -225,6 +225,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 
         private void UpdateSummary()
         {
+            // Disposing a label also takes it out of the panel.
+            while (this.seriesPanel.Controls.Count > 0) this.seriesPanel.Controls[0].Dispose();
             this.seriesPanel.Controls.Clear();
             foreach (SeriesReference reference in DemographyEvaluation.Current.SeriesReferences)
             {
@@ -254,6 +256,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
                 this.seriesPanel.Controls.Add(seriesLabel);
             }
 
+            while (this.filterPanel.Controls.Count > 0) this.filterPanel.Controls[0].Dispose();
             this.filterPanel.Controls.Clear();
             foreach (SeriesReference reference in DemographyEvaluation.Current.FilterReferences)
             {
@@ -406,6 +409,10 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
                 if (!doArrange) node.StateImageKey = "Mixed";
                 else if (doBreak) node.StateImageKey = "Checked";
                 else if (!doBreak) node.StateImageKey = "Unchecked";
+
+                // A category counts as checked only while all its children are, so a click on it
+                // shows a mixed or unchecked category and hides a checked one.
+                if (node.Nodes.Count > 0) node.Checked = doArrange && doBreak;
             }
         }
     }

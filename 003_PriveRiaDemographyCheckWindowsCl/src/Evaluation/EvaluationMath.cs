@@ -57,6 +57,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 					double floorX = (double)Math.Floor(absFloorX);
 					// Gamma has poles at negative integers.
 					if (floorX == absFloorX) throw new ArithmeticException("gamma: overflow");
+					// The sign alternates between the poles: negative when the integer part is even.
+					signGamma = ((long)floorX % 2 == 0) ? -1.0 : 1.0;
 					// Reflection formula GAMMA(x) = M_PI / (sin(M_PI x) GAMMA(1 - x))
 					// Z is fractional part of x
 					double z = absFloorX - floorX;
@@ -72,7 +74,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 					z = Math.Abs(z);
 					z = Math.PI / (z * stirf(absFloorX));
 
-					return -z;
+					return signGamma * z;
 				}
 				else {
 					return stirf(x);

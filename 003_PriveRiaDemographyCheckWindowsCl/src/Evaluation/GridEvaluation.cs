@@ -88,7 +88,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
                 arithmeticMeanColumn.HeaderText = "Ø-Alter aktuell";
                 arithmeticMeanColumn.ToolTipText = "Durchschnittliches Alter (Mittelwert)";
                 // The width is the measured text plus 15 pixels of padding.
-                arithmeticMeanColumn.Width = (int)(CreateGraphics().MeasureString("Ø-Alter", requirementsGridView.Font).Width) + 15;
+                arithmeticMeanColumn.Width = MeasureColumnWidth("Ø-Alter", requirementsGridView.Font);
                 arithmeticMeanColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
                 requirementsGridView.Columns.Add(arithmeticMeanColumn);
 
@@ -96,7 +96,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
                 arithmeticMeanPlanColumn.Name = "ArithmeticMeanPlan";
                 arithmeticMeanPlanColumn.HeaderText = "Ø-Alter Plan";
                 arithmeticMeanPlanColumn.ToolTipText = "Durchschnittliches Alter (Mittelwert)";
-                arithmeticMeanPlanColumn.Width = (int)(CreateGraphics().MeasureString("Ø-Alter", requirementsGridView.Font).Width) + 15;
+                arithmeticMeanPlanColumn.Width = MeasureColumnWidth("Ø-Alter", requirementsGridView.Font);
                 arithmeticMeanPlanColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
                 requirementsGridView.Columns.Add(arithmeticMeanPlanColumn);
 
@@ -104,7 +104,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
                 estimatorColumn.Name = "StandardDeviation";
                 estimatorColumn.HeaderText = "Std. Abw. aktuell";
                 estimatorColumn.ToolTipText = "Streuung um den Mittelwert (Standardabweichung)";
-                estimatorColumn.Width = (int)(CreateGraphics().MeasureString("Std. Abw.", requirementsGridView.Font).Width) + 15;
+                estimatorColumn.Width = MeasureColumnWidth("Std. Abw.", requirementsGridView.Font);
                 estimatorColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
                 requirementsGridView.Columns.Add(estimatorColumn);
 
@@ -112,7 +112,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
                 estimatorPlanColumn.Name = "StandardDeviationPlan";
                 estimatorPlanColumn.HeaderText = "Std. Abw. Plan";
                 estimatorPlanColumn.ToolTipText = "Streuung um den Mittelwert (Standardabweichung)";
-                estimatorPlanColumn.Width = (int)(CreateGraphics().MeasureString("Std. Abw.", requirementsGridView.Font).Width) + 15;
+                estimatorPlanColumn.Width = MeasureColumnWidth("Std. Abw.", requirementsGridView.Font);
                 estimatorPlanColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
                 requirementsGridView.Columns.Add(estimatorPlanColumn);
 
@@ -120,7 +120,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
                 medianColumn.Name = "Median";
                 medianColumn.HeaderText = "Median aktuell";
                 medianColumn.ToolTipText = "Mittlere Altersgrenze: 50% sind jünger/älter";
-                medianColumn.Width = (int)(CreateGraphics().MeasureString(medianColumn.HeaderText, requirementsGridView.Font).Width) + 15;
+                medianColumn.Width = MeasureColumnWidth(medianColumn.HeaderText, requirementsGridView.Font);
                 medianColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
                 requirementsGridView.Columns.Add(medianColumn);
 
@@ -128,7 +128,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
                 medianPlanColumn.Name = "MedianPlan";
                 medianPlanColumn.HeaderText = "Median Plan";
                 medianPlanColumn.ToolTipText = "Mittlere Altersgrenze: 50% sind jünger/älter";
-                medianPlanColumn.Width = (int)(CreateGraphics().MeasureString(medianPlanColumn.HeaderText, requirementsGridView.Font).Width) + 15;
+                medianPlanColumn.Width = MeasureColumnWidth(medianPlanColumn.HeaderText, requirementsGridView.Font);
                 medianPlanColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
                 requirementsGridView.Columns.Add(medianPlanColumn);
             }
@@ -145,6 +145,15 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
             {
                 CreateRequirementsRow(reference);
             }
+        }
+
+        /// <summary>
+        /// The width of the text in the font plus 15 pixels of padding.
+        /// </summary>
+        private int MeasureColumnWidth(string text, Font font)
+        {
+            using (Graphics graphics = CreateGraphics())
+                return (int)(graphics.MeasureString(text, font).Width) + 15;
         }
 
         private void CreateColumns(DataGridView grid, string gridName, string gridToolTip)
@@ -174,7 +183,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
                     var graphic = new DataGridViewTextBoxColumn();
                     graphic.Name = ageSection.Title;
                     graphic.HeaderText = ageSection.Title;
-                    graphic.Width = (int)(CreateGraphics().MeasureString(graphic.HeaderText, grid.Font).Width) + 15;
+                    graphic.Width = MeasureColumnWidth(graphic.HeaderText, grid.Font);
                     graphic.DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
                     grid.Columns.Add(graphic);
                 }

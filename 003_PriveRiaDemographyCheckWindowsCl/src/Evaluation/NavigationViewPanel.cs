@@ -54,8 +54,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 			// disposed even when saving is cancelled.
 			using (System.Drawing.Image image = win32Window.WindowClientAsBitmap)
 			{
+				// The second filter of the dialog is JPEG, the first PNG.
 				if (saveFileDialog.ShowDialog() == DialogResult.OK)
-					image.Save(saveFileDialog.FileName);
+					image.Save(saveFileDialog.FileName, saveFileDialog.FilterIndex == 2 ? System.Drawing.Imaging.ImageFormat.Jpeg : System.Drawing.Imaging.ImageFormat.Png);
 			}
 		}
 	}

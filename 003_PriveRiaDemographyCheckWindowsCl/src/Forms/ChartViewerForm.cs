@@ -17,11 +17,11 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
         }
 
         /// <summary>
-        /// Only the family and size are kept; the style, such as bold, is not copied.
+        /// The family and style are kept; only the size is scaled.
         /// </summary>
         static Font ScaleFont(Font font, float factor)
         {
-            return new Font(font.FontFamily, font.Size * factor);
+            return new Font(font.FontFamily, font.Size * factor, font.Style);
         }
 
         Font ScaleFont(Font font)

@@ -127,8 +127,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms {
 
 			// The bitmap is disposed even when the user cancels the save dialog.
 			using (System.Drawing.Image image = w32window.WindowClientAsBitmap) {
+				// The dialog's filters are PNG, JPEG and Bitmap, in this order.
 				if (this.saveFileDialog.ShowDialog() == DialogResult.OK) {
-					image.Save(this.saveFileDialog.FileName);
+					image.Save(this.saveFileDialog.FileName, new[] { System.Drawing.Imaging.ImageFormat.Png, System.Drawing.Imaging.ImageFormat.Jpeg, System.Drawing.Imaging.ImageFormat.Bmp }[this.saveFileDialog.FilterIndex - 1]);
 				}
 			}
 		}
@@ -326,12 +327,13 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms {
 			}
 
 			this.Compute();
-			this.UpdateCharts();
 
 			this.simpleAnalysisCheckButton.Enabled = true;
 			this.detailledAnalysisCheckButton.Enabled = true;
 			this.requirementsButton.Enabled = true;
 			this.replacementButton.Enabled = true;
+			// On a committed prognosis the chart update decides on the replacement button.
+			this.UpdateCharts();
 		}
 
 		#endregion Kategorien
@@ -645,7 +647,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms {
 		}
 
 		private void employeeRequirementChart_Paint(object sender, PaintEventArgs e) {
-			if (this.ageStructureChart.SeriesCollection.Count == 0)
+			if (this.employeeRequirementChart.SeriesCollection.Count == 0)
 				e.Graphics.DrawImage(Properties.Resources.ExtendedPrognosisRequirementsChart, (sender as System.Windows.Forms.Control).ClientRectangle);
 		}
 

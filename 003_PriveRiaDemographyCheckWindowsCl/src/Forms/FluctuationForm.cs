@@ -27,9 +27,10 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 
             InitializeComponent();
             // The absolute fields would otherwise be capped at the NumericUpDown default maximum
-            // of 100.
+            // of 100; so would the percentage of more leavers than employees.
             fluctuationAbsoluteUpDown.Maximum = int.MaxValue;
             fluctuationAbsoluteSumUpDown.Maximum = int.MaxValue;
+            fluctuationPercentageUpDown.Maximum = int.MaxValue;
         }
 
         private List<FluctuationRow> fluctuationRows;
@@ -433,9 +434,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
                 return;
 
             SubCategory.FluctuationAbsolute = (int)fluctuationAbsoluteUpDown.Value;
-            // EmployeeCount is converted to double, so zero employees give infinity or NaN instead
-            // of throwing a divide-by-zero exception.
-            SubCategory.FluctuationPercentage = (decimal)(100.0 * SubCategory.FluctuationAbsolute / SubCategory.EmployeeCount);
+            // With no employees there is no share to give, so the percentage is 0.
+            SubCategory.FluctuationPercentage = SubCategory.EmployeeCount == 0 ? 0 : (decimal)(100.0 * SubCategory.FluctuationAbsolute / SubCategory.EmployeeCount);
 
             try
             {

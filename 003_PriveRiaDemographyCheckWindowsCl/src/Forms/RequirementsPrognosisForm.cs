@@ -239,8 +239,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 				{
 					row.Reference.Subcategory.CustomEmployeesChanges = upDown.Value;
 					// Percent is 100 * change / EmployeeCount. For example, a change of 5 on 40
-					// employees gives 12.5.
-					row.CustomDiffPercent.Value = (decimal)((100 * (double)upDown.Value) / row.Reference.Subcategory.EmployeeCount);
+					// employees gives 12.5. With no employees it stays 0.
+					row.CustomDiffPercent.Value = row.Reference.Subcategory.EmployeeCount == 0 ? 0 : (decimal)((100 * (double)upDown.Value) / row.Reference.Subcategory.EmployeeCount);
 				}
 				using (BeginUpdate(row.CustomAbsolute))
 				{
@@ -274,7 +274,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 					// types 33, diff is 3 and a change of 5 becomes 8.
 					diff = upDown.Value - row.Reference.Subcategory.RemainingEmployees;
 					row.CustomDiffAbsolute.Value += diff;
-					row.CustomDiffPercent.Value = (decimal)(100 * (double)row.CustomDiffAbsolute.Value / row.Reference.Subcategory.EmployeeCount);
+					row.CustomDiffPercent.Value = row.Reference.Subcategory.EmployeeCount == 0 ? 0 : (decimal)(100 * (double)row.CustomDiffAbsolute.Value / row.Reference.Subcategory.EmployeeCount);
 				}
 				row.Reference.Subcategory.CustomEmployeesChanges = row.CustomDiffAbsolute.Value;
 			}
@@ -358,8 +358,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 				// change. UpdateSums exits early here because the sum row does not exist yet.
 				upDown_ValueChanged(tableRow.CustomDiffAbsolute, EventArgs.Empty);
 				
-				// The target headcount cannot be set below the value computed at load.
-				tableRow.CustomAbsolute.Minimum = tableRow.CustomAbsolute.Value;
+				// The target headcount cannot be set below the headcount left after the departures.
+				tableRow.CustomAbsolute.Minimum = tableRow.PensionAbsolute.Value;
 				row++;
 			}
 			sumRow = new TableRow(row, null);

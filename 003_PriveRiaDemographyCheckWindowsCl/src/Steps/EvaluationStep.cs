@@ -114,7 +114,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Steps
                     MainForm.Current.ageStructureStep.QualificationIndex--;
                 }
             }
-            else if (DemographyAnalysis.Current.AnalysisMethod == AnalysisMethods.Qualification)
+            else if (DemographyAnalysis.Current.AnalysisMethod == AnalysisMethods.Simple)
                 MainForm.Current.ageStructureStep.QualificationIndex = -1;
             else if (DemographyAnalysis.Current.AnalysisMethod == AnalysisMethods.PensionsOffice)
                 e.Step = MainForm.Current.employeesStep;

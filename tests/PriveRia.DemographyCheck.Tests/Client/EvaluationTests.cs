@@ -123,6 +123,14 @@ namespace PriveRia.DemographyCheck.Tests.Client {
 			series.ExpandAll();
 			TreeNode meister = series.Nodes["$Qualification"].Nodes.Cast<TreeNode>().Single(n => n.Text == "Meister");
 			MethodInfo onMouseClick = typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+			// The category with all its values shown hides them all, and shows them again.
+			TreeNode qualification = series.Nodes["$Qualification"];
+			MouseEventArgs onQualification = new MouseEventArgs(MouseButtons.Left, 1, qualification.Bounds.Right - 2, qualification.Bounds.Top + 2, 0);
+			onMouseClick.Invoke(series, new object[] { onQualification });
+			Assert.Equal(new[] { "Gesamt" }, AgeChart.SeriesCollection.Select(s => s.Name));
+			onMouseClick.Invoke(series, new object[] { onQualification });
+			Assert.Equal(3, AgeChart.SeriesCollection.Count);
 			onMouseClick.Invoke(series, new object[] { new MouseEventArgs(MouseButtons.Left, 1, meister.Bounds.Right - 2, meister.Bounds.Top + 2, 0) });
 			Assert.Equal(new[] { "Gesamt", "Geselle" }, AgeChart.SeriesCollection.Select(s => s.Name));
 			Assert.DoesNotContain(RequirementsChart.SeriesCollection[0].Elements, e => e.Name == "Meister");

@@ -124,6 +124,34 @@ namespace PriveRia.DemographyCheck.Tests.Client
         }
 
         [Fact]
+        public void FluctuationTakesAValueWithoutStaffMoreLeaversThanStaffAndNoPeriodTotal()
+        {
+            AddIntern();
+            var form = OpenCommitted();
+            Dialog<FluctuationForm>(() => Click(form, "detailledAnalysisCheckButton"), fluctuation =>
+            {
+                // 15 leavers a year of Verwaltung's twelve are 125 %.
+                var absolute = Field<NumericUpDown>(fluctuation, "fluctuationAbsoluteUpDown");
+                absolute.Value = 15;
+                Assert.Equal(125, Field<NumericUpDown>(fluctuation, "fluctuationPercentageUpDown").Value);
+                absolute.Value = 0;
+                for (int i = 0; i < 3; i++) Click(fluctuation, "nextButton");
+
+                Assert.Equal("Abteilung: \"Praktikum\"", Field<TextBox>(fluctuation, "categoryNameTextBox").Text);
+                absolute.Value = 1;
+                Assert.Equal(0, Field<NumericUpDown>(fluctuation, "fluctuationPercentageUpDown").Value);
+            });
+
+            // A row given no period total takes zero leavers.
+            var percentage = new NumericUpDown();
+            var leavers = new NumericUpDown() { Value = 2 };
+            var tracker = new WindowsClient.Controls.TrackerPercentageInputBehavior(percentage, leavers, new TrackBar()) { MaxAbsolute = 5 };
+            leavers.Value = 0;
+            Assert.Equal(0, percentage.Value);
+            Assert.Equal(0, tracker.LastAbsolute);
+        }
+
+        [Fact]
         public void PlannedHiresAreSummedAndCharted()
         {
             var form = OpenCommitted();
@@ -138,6 +166,27 @@ namespace PriveRia.DemographyCheck.Tests.Client
 
             Assert.Equal(new double[] { 3, 0, 0 }, Series(form, "employeeRequirementChart", "Personalbedarf Plan").Elements.Select(e => e.YValue));
             Assert.True(Field<Button>(form, "replacementButton").Enabled);
+        }
+
+        [Fact]
+        public void StaffingPlanTakesAValueWithoutStaffAndALoweredChange()
+        {
+            AddIntern();
+            var form = OpenCommitted();
+            PlanHires(form, 3, null);
+
+            Dialog<RequirementsPrognosisForm>(() => Click(form, "requirementsButton"), requirements =>
+            {
+                var grid = Field<TableLayoutPanel>(requirements, "gridPanel");
+                Cell(grid, 5, 2).Value = 1;
+                Assert.Equal(Cell(grid, 4, 2).Value + 1, Cell(grid, 7, 2).Value);
+
+                // Praktikum, the fourth value, has no one in the age bands.
+                Cell(grid, 7, 5).Value = 2;
+                Assert.Equal(new decimal[] { 2, 0 }, new[] { Cell(grid, 5, 5).Value, Cell(grid, 6, 5).Value });
+                Click(requirements, "okButton");
+            });
+            Assert.Equal(new decimal[] { 1, 0, 0, 2 }, form.Prognosis.SubCategories.Select(s => s.CustomEmployeesChanges));
         }
 
         [Fact]
@@ -237,6 +286,16 @@ namespace PriveRia.DemographyCheck.Tests.Client
         }
 
         #region Helpers
+
+        /// <summary>
+        /// An intern of eleven in a fourth value of the Abteilung, below the first age band.
+        /// </summary>
+        private static void AddIntern()
+        {
+            var intern = new Employee() { Birthday = new DateTime(2008, 5, 5) };
+            intern.SetCategoryValue("Abteilung", "Praktikum");
+            DemographyAnalysis.Current.Employees.Add(intern);
+        }
 
         /// <summary>
         /// A new prognosis of the Abteilung over 10 years, committed with Weiter.

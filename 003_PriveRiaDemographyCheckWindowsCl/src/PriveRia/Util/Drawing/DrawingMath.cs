@@ -74,9 +74,9 @@ namespace PriveRia.Util.Drawing
         {
             Point p1 = new Point(0, 0);
             // The three points are the target top-left, top-right and bottom-left, as the Matrix
-            // constructor expects; minus 1 makes them the last pixel.
-            Point p2 = new Point(dest.Width - 1, 0);
-            Point p3 = new Point(0, dest.Height - 1);
+            // constructor expects; like the source's Right and Bottom they lie past the last pixel.
+            Point p2 = new Point(dest.Width, 0);
+            Point p3 = new Point(0, dest.Height);
             return new Matrix(source, new Point[] { p1, p2, p3 });
         }
     }
