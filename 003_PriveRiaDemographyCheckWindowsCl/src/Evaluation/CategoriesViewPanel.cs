@@ -18,6 +18,11 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
         /// </summary>
         public event EventHandler UpdateRequired;
 
+        /// <summary>
+        /// The bold font of the category nodes of both trees, made once for all of them.
+        /// </summary>
+        private Font categoryFont;
+
         public CategoriesViewPanel()
         {
             this.InitializeComponent();
@@ -80,7 +85,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
                         categoryNode.Name = reference.CategoryName;
                         categoryNode.Tag = reference.CategoryName;
                         categoryNode.ImageKey = "Category";
-                        categoryNode.NodeFont = new Font(this.seriesTreeView.Font, FontStyle.Bold);
+                        categoryNode.NodeFont = this.categoryFont ?? (this.categoryFont = new Font(this.seriesTreeView.Font, FontStyle.Bold));
                         categoryNode.SelectedImageKey = categoryNode.ImageKey;
                         this.seriesTreeView.Nodes.Add(categoryNode);
                     }
@@ -168,7 +173,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
                     categoryNode.Tag = reference.CategoryName;
                     categoryNode.ImageKey = "Category";
                     categoryNode.SelectedImageKey = categoryNode.ImageKey;
-                    categoryNode.NodeFont = new Font(this.seriesTreeView.Font, FontStyle.Bold);
+                    categoryNode.NodeFont = this.categoryFont ?? (this.categoryFont = new Font(this.seriesTreeView.Font, FontStyle.Bold));
                     this.filterTreeView.Nodes.Add(categoryNode);
                 }
 

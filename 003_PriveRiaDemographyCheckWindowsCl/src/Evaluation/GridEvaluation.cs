@@ -25,6 +25,11 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
         private KryptonDataGridViewTextBoxColumn EmployeeReplacement;
 
         /// <summary>
+        /// The italic font of the name columns, made once for all grids and rebuilds.
+        /// </summary>
+        private Font nameFont;
+
+        /// <summary>
         /// This reads the shared current instance on every access, so each refresh shows whatever
         /// evaluation is current at that moment.
         /// </summary>
@@ -165,7 +170,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
             DataGridViewTextBoxColumn nameColumn = new DataGridViewTextBoxColumn();
             nameColumn.Name = "Name";
             nameColumn.HeaderText = gridName;
-            nameColumn.DefaultCellStyle.Font = new Font(grid.Font, FontStyle.Italic);
+            nameColumn.DefaultCellStyle.Font = nameFont ?? (nameFont = new Font(grid.Font, FontStyle.Italic));
             nameColumn.ToolTipText = gridToolTip;
             nameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
             // Frozen keeps the category name in view while the age columns scroll horizontally.

@@ -36,6 +36,10 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
         private List<FluctuationRow> fluctuationRows;
         private bool fluctuationPercentageBarrier = false;
         private bool fluctuationAbsoluteBarrier = false;
+        /// <summary>
+        /// The bold font of the grid's headers and sum, made once for every rebuild.
+        /// </summary>
+        private System.Drawing.Font boldFont;
 
         /// <summary>
         /// Gets or sets the prognosis.
@@ -150,7 +154,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             }
 
             Label label = new Label();
-            label.Font = new System.Drawing.Font(label.Font, System.Drawing.FontStyle.Bold);
+            label.Font = boldFont ?? (boldFont = new System.Drawing.Font(label.Font, System.Drawing.FontStyle.Bold));
             label.Text = "Altersstruktur";
             label.AutoSize = true;
             label.Anchor = AnchorStyles.Left;
@@ -158,7 +162,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             ageSectionsTableLayoutPanel.Controls.Add(label);
 
             Label currentEmployeesCountLabel = new Label();
-            currentEmployeesCountLabel.Font = new System.Drawing.Font(currentEmployeesCountLabel.Font, System.Drawing.FontStyle.Bold);
+            currentEmployeesCountLabel.Font = boldFont ?? (boldFont = new System.Drawing.Font(currentEmployeesCountLabel.Font, System.Drawing.FontStyle.Bold));
             currentEmployeesCountLabel.Text = @"Beschäftigte\aktuell".Replace(@"\", Environment.NewLine);
             currentEmployeesCountLabel.AutoSize = true;
             currentEmployeesCountLabel.Anchor = AnchorStyles.Left;
@@ -166,7 +170,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             ageSectionsTableLayoutPanel.Controls.Add(currentEmployeesCountLabel);
 
             Label percentageCountLabel = new Label();
-            percentageCountLabel.Font = new System.Drawing.Font(percentageCountLabel.Font, System.Drawing.FontStyle.Bold);
+            percentageCountLabel.Font = boldFont ?? (boldFont = new System.Drawing.Font(percentageCountLabel.Font, System.Drawing.FontStyle.Bold));
             percentageCountLabel.Text = @"Beschäftigte\prozentual".Replace(@"\", Environment.NewLine);
             percentageCountLabel.AutoSize = true;
             percentageCountLabel.Anchor = AnchorStyles.Left;
@@ -174,7 +178,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             ageSectionsTableLayoutPanel.Controls.Add(percentageCountLabel);
 
             Label absoluteCountLabel = new Label();
-            absoluteCountLabel.Font = new System.Drawing.Font(absoluteCountLabel.Font, System.Drawing.FontStyle.Bold);
+            absoluteCountLabel.Font = boldFont ?? (boldFont = new System.Drawing.Font(absoluteCountLabel.Font, System.Drawing.FontStyle.Bold));
             absoluteCountLabel.Text = @"Beschäftigte\absolut".Replace(@"\", Environment.NewLine);
             absoluteCountLabel.AutoSize = true;
             absoluteCountLabel.Anchor = AnchorStyles.Left;
@@ -292,7 +296,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             }
 
             Label label3 = new Label();
-            label3.Font = new System.Drawing.Font(label3.Font, System.Drawing.FontStyle.Bold);
+            label3.Font = boldFont ?? (boldFont = new System.Drawing.Font(label3.Font, System.Drawing.FontStyle.Bold));
             label3.Text = "Summe";
             label3.AutoSize = true;
             label3.Anchor = AnchorStyles.Left;
