@@ -37,9 +37,10 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
         private bool fluctuationPercentageBarrier = false;
         private bool fluctuationAbsoluteBarrier = false;
         /// <summary>
-        /// The bold font of the grid's headers and sum, made once for every rebuild.
+        /// The bold font of the grid's headers and sum, made once for every rebuild; the labels
+        /// get it before they have a parent, so it is bold of the default font.
         /// </summary>
-        private System.Drawing.Font boldFont;
+        private readonly System.Drawing.Font boldFont = new System.Drawing.Font(Control.DefaultFont, System.Drawing.FontStyle.Bold);
 
         /// <summary>
         /// Gets or sets the prognosis.
@@ -154,7 +155,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             }
 
             Label label = new Label();
-            label.Font = boldFont ?? (boldFont = new System.Drawing.Font(label.Font, System.Drawing.FontStyle.Bold));
+            label.Font = boldFont;
             label.Text = "Altersstruktur";
             label.AutoSize = true;
             label.Anchor = AnchorStyles.Left;
@@ -162,7 +163,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             ageSectionsTableLayoutPanel.Controls.Add(label);
 
             Label currentEmployeesCountLabel = new Label();
-            currentEmployeesCountLabel.Font = boldFont ?? (boldFont = new System.Drawing.Font(currentEmployeesCountLabel.Font, System.Drawing.FontStyle.Bold));
+            currentEmployeesCountLabel.Font = boldFont;
             currentEmployeesCountLabel.Text = @"Beschäftigte\aktuell".Replace(@"\", Environment.NewLine);
             currentEmployeesCountLabel.AutoSize = true;
             currentEmployeesCountLabel.Anchor = AnchorStyles.Left;
@@ -170,7 +171,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             ageSectionsTableLayoutPanel.Controls.Add(currentEmployeesCountLabel);
 
             Label percentageCountLabel = new Label();
-            percentageCountLabel.Font = boldFont ?? (boldFont = new System.Drawing.Font(percentageCountLabel.Font, System.Drawing.FontStyle.Bold));
+            percentageCountLabel.Font = boldFont;
             percentageCountLabel.Text = @"Beschäftigte\prozentual".Replace(@"\", Environment.NewLine);
             percentageCountLabel.AutoSize = true;
             percentageCountLabel.Anchor = AnchorStyles.Left;
@@ -178,7 +179,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             ageSectionsTableLayoutPanel.Controls.Add(percentageCountLabel);
 
             Label absoluteCountLabel = new Label();
-            absoluteCountLabel.Font = boldFont ?? (boldFont = new System.Drawing.Font(absoluteCountLabel.Font, System.Drawing.FontStyle.Bold));
+            absoluteCountLabel.Font = boldFont;
             absoluteCountLabel.Text = @"Beschäftigte\absolut".Replace(@"\", Environment.NewLine);
             absoluteCountLabel.AutoSize = true;
             absoluteCountLabel.Anchor = AnchorStyles.Left;
@@ -296,7 +297,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             }
 
             Label label3 = new Label();
-            label3.Font = boldFont ?? (boldFont = new System.Drawing.Font(label3.Font, System.Drawing.FontStyle.Bold));
+            label3.Font = boldFont;
             label3.Text = "Summe";
             label3.AutoSize = true;
             label3.Anchor = AnchorStyles.Left;
