@@ -96,7 +96,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
-        void ExtendedPrognosisAgeStructureForm_Load(object sender, EventArgs e)
+        void FluctuationForm_Load(object sender, EventArgs e)
         {
             LoadAgeSections();
 
@@ -982,7 +982,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             StartPosition = FormStartPosition.CenterParent;
             Text = "Fluktuation festlegen";
             TextExtra = "";
-            Load += new EventHandler(ExtendedPrognosisAgeStructureForm_Load);
+            Load += new EventHandler(FluctuationForm_Load);
             ((ISupportInitialize)ageStructurePanel).EndInit();
             ageStructurePanel.ResumeLayout(false);
             ageStructurePanel.PerformLayout();

@@ -150,7 +150,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 		#endregion
 
 		#region GUI
-		private void ExtendedPrognosisAgeStructureForm_Load(object sender, EventArgs e)
+		private void RequirementsPrognosisForm_Load(object sender, EventArgs e)
 		{
 			LoadAgeSections();
 		}
@@ -611,7 +611,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 			this.Name = "RequirementsPrognosisForm";
 			this.StartPosition = FormStartPosition.CenterParent;
 			this.Text = "Personalbedarf planen";
-			this.Load += new EventHandler(this.ExtendedPrognosisAgeStructureForm_Load);
+			this.Load += new EventHandler(this.RequirementsPrognosisForm_Load);
 			((ISupportInitialize)(this.panel3)).EndInit();
 			this.panel3.ResumeLayout(false);
 			this.panel3.PerformLayout();
