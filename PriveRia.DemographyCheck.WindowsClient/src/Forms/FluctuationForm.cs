@@ -154,13 +154,13 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
                     control.Dispose();
             }
 
-            Label label = new Label();
-            label.Font = boldFont;
-            label.Text = "Altersstruktur";
-            label.AutoSize = true;
-            label.Anchor = AnchorStyles.Left;
-            ageSectionsTableLayoutPanel.SetCellPosition(label, new TableLayoutPanelCellPosition(0, 0));
-            ageSectionsTableLayoutPanel.Controls.Add(label);
+            Label ageStructureLabel = new Label();
+            ageStructureLabel.Font = boldFont;
+            ageStructureLabel.Text = "Altersstruktur";
+            ageStructureLabel.AutoSize = true;
+            ageStructureLabel.Anchor = AnchorStyles.Left;
+            ageSectionsTableLayoutPanel.SetCellPosition(ageStructureLabel, new TableLayoutPanelCellPosition(0, 0));
+            ageSectionsTableLayoutPanel.Controls.Add(ageStructureLabel);
 
             Label currentEmployeesCountLabel = new Label();
             currentEmployeesCountLabel.Font = boldFont;
@@ -186,12 +186,12 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             ageSectionsTableLayoutPanel.SetCellPosition(absoluteCountLabel, new TableLayoutPanelCellPosition(3, 0));
             ageSectionsTableLayoutPanel.Controls.Add(absoluteCountLabel);
 
-            Label label2 = new Label();
-            label2.Text = @"Schnelleingabe (prozentual)".Replace(@"\", Environment.NewLine);
-            label2.AutoSize = true;
-            label2.Anchor = AnchorStyles.Left;
-            ageSectionsTableLayoutPanel.SetCellPosition(label2, new TableLayoutPanelCellPosition(4, 0));
-            ageSectionsTableLayoutPanel.Controls.Add(label2);
+            Label quickInputLabel = new Label();
+            quickInputLabel.Text = @"Schnelleingabe (prozentual)".Replace(@"\", Environment.NewLine);
+            quickInputLabel.AutoSize = true;
+            quickInputLabel.Anchor = AnchorStyles.Left;
+            ageSectionsTableLayoutPanel.SetCellPosition(quickInputLabel, new TableLayoutPanelCellPosition(4, 0));
+            ageSectionsTableLayoutPanel.Controls.Add(quickInputLabel);
 
             // Row 0 holds the headers, and each age section takes one row from 1 onward. The sum
             // row follows the last section.
@@ -200,12 +200,12 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             int row = 1;
             foreach (PrognosisAgeSection ageSection in ageSections)
             {
-                Label label6 = new Label();
-                label6.Text = ageSection.RangeFrom.ToString() + " - " + ageSection.RangeTo.ToString();
-                label6.AutoSize = true;
-                label6.Anchor = AnchorStyles.Left;
-                ageSectionsTableLayoutPanel.SetCellPosition(label6, new TableLayoutPanelCellPosition(0, row));
-                ageSectionsTableLayoutPanel.Controls.Add(label6);
+                Label ageSectionLabel = new Label();
+                ageSectionLabel.Text = ageSection.RangeFrom.ToString() + " - " + ageSection.RangeTo.ToString();
+                ageSectionLabel.AutoSize = true;
+                ageSectionLabel.Anchor = AnchorStyles.Left;
+                ageSectionsTableLayoutPanel.SetCellPosition(ageSectionLabel, new TableLayoutPanelCellPosition(0, row));
+                ageSectionsTableLayoutPanel.Controls.Add(ageSectionLabel);
 
                 // Shows the current employees of the section. It is disabled because it is display
                 // only.
@@ -296,13 +296,13 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
                 row++;
             }
 
-            Label label3 = new Label();
-            label3.Font = boldFont;
-            label3.Text = "Summe";
-            label3.AutoSize = true;
-            label3.Anchor = AnchorStyles.Left;
-            ageSectionsTableLayoutPanel.SetCellPosition(label3, new TableLayoutPanelCellPosition(0, row));
-            ageSectionsTableLayoutPanel.Controls.Add(label3);
+            Label sumLabel = new Label();
+            sumLabel.Font = boldFont;
+            sumLabel.Text = "Summe";
+            sumLabel.AutoSize = true;
+            sumLabel.Anchor = AnchorStyles.Left;
+            ageSectionsTableLayoutPanel.SetCellPosition(sumLabel, new TableLayoutPanelCellPosition(0, row));
+            ageSectionsTableLayoutPanel.Controls.Add(sumLabel);
 
             Label countLabel = new Label();
             countLabel.Text = SubCategory.EmployeeCount.ToString();
