@@ -15,10 +15,10 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
     public class GridEvaluation : UserControl
     {
         private IContainer components = null;
-        private SplitContainer kryptonSplitContainer1;
+        private SplitContainer gridsSplitContainer;
         private KryptonDataGridView presentDataGridView;
         private SplitContainer splitContainer1;
-        private KryptonDataGridView futureDatGridView;
+        private KryptonDataGridView futureDataGridView;
         private KryptonDataGridView requirementsGridView;
         private KryptonDataGridViewTextBoxColumn CategoryName;
         private KryptonDataGridViewTextBoxColumn FurtherEmployment;
@@ -54,7 +54,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 
             // Explicit heights give the percentages their second line where AutoSizeRowsMode is
             // not honoured.
-            foreach (DataGridView grid in new DataGridView[] { presentDataGridView, futureDatGridView, requirementsGridView })
+            foreach (DataGridView grid in new DataGridView[] { presentDataGridView, futureDataGridView, requirementsGridView })
                 foreach (DataGridViewRow row in grid.Rows)
                     row.Height = grid.RowTemplate.Height + (Evaluation.ShowPercentages ? grid.Font.Height : 0);
         }
@@ -71,13 +71,13 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 
         private void CreateFutureAgeStructureGrid()
         {
-            CreateColumns(futureDatGridView, "Prognose", "Prognose für den gewählten Zeitraum");
-            futureDatGridView.Rows.Clear();
+            CreateColumns(futureDataGridView, "Prognose", "Prognose für den gewählten Zeitraum");
+            futureDataGridView.Rows.Clear();
             foreach (SeriesReference reference in Evaluation.SeriesReferences)
             {
                 // Only zero versus nonzero matters here. With a shift of zero, the forecast grid
                 // shows the same present data as the first grid.
-                CreateCategoryRow(futureDatGridView, reference, Evaluation.TimeShift);
+                CreateCategoryRow(futureDataGridView, reference, Evaluation.TimeShift);
             }
         }
 
@@ -185,12 +185,12 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
                 // column.
                 if (!grid.Columns.Contains(ageSection.Title))
                 {
-                    var graphic = new DataGridViewTextBoxColumn();
-                    graphic.Name = ageSection.Title;
-                    graphic.HeaderText = ageSection.Title;
-                    graphic.Width = MeasureColumnWidth(graphic.HeaderText, grid.Font);
-                    graphic.DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
-                    grid.Columns.Add(graphic);
+                    var ageSectionColumn = new DataGridViewTextBoxColumn();
+                    ageSectionColumn.Name = ageSection.Title;
+                    ageSectionColumn.HeaderText = ageSection.Title;
+                    ageSectionColumn.Width = MeasureColumnWidth(ageSectionColumn.HeaderText, grid.Font);
+                    ageSectionColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
+                    grid.Columns.Add(ageSectionColumn);
                 }
             }
 
@@ -333,37 +333,37 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
             DataGridViewCellStyle categoryNameCellStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle furtherEmploymentCellStyle = new DataGridViewCellStyle();
             DataGridViewCellStyle employeeReplacementCellStyle = new DataGridViewCellStyle();
-            this.kryptonSplitContainer1 = new SplitContainer();
+            this.gridsSplitContainer = new SplitContainer();
             this.presentDataGridView = new KryptonDataGridView();
             this.splitContainer1 = new SplitContainer();
-            this.futureDatGridView = new KryptonDataGridView();
+            this.futureDataGridView = new KryptonDataGridView();
             this.requirementsGridView = new KryptonDataGridView();
             this.CategoryName = new KryptonDataGridViewTextBoxColumn();
             this.FurtherEmployment = new KryptonDataGridViewTextBoxColumn();
             this.EmployeeReplacement = new KryptonDataGridViewTextBoxColumn();
-            this.kryptonSplitContainer1.Panel1.SuspendLayout();
-            this.kryptonSplitContainer1.Panel2.SuspendLayout();
-            this.kryptonSplitContainer1.SuspendLayout();
+            this.gridsSplitContainer.Panel1.SuspendLayout();
+            this.gridsSplitContainer.Panel2.SuspendLayout();
+            this.gridsSplitContainer.SuspendLayout();
             ((ISupportInitialize)(this.presentDataGridView)).BeginInit();
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
-            ((ISupportInitialize)(this.futureDatGridView)).BeginInit();
+            ((ISupportInitialize)(this.futureDataGridView)).BeginInit();
             ((ISupportInitialize)(this.requirementsGridView)).BeginInit();
             this.SuspendLayout();
             // 
-            // kryptonSplitContainer1
+            // gridsSplitContainer
             // 
-            this.kryptonSplitContainer1.BorderStyle = BorderStyle.Fixed3D;
-            this.kryptonSplitContainer1.Dock = DockStyle.Fill;
-            this.kryptonSplitContainer1.Location = new Point(0, 0);
-            this.kryptonSplitContainer1.Name = "kryptonSplitContainer1";
-            this.kryptonSplitContainer1.Orientation = Orientation.Horizontal;
-            this.kryptonSplitContainer1.Panel1.Controls.Add(this.presentDataGridView);
-            this.kryptonSplitContainer1.Panel2.Controls.Add(this.splitContainer1);
-            this.kryptonSplitContainer1.Size = new Size(496, 394);
-            this.kryptonSplitContainer1.SplitterDistance = 117;
-            this.kryptonSplitContainer1.TabIndex = 2;
+            this.gridsSplitContainer.BorderStyle = BorderStyle.Fixed3D;
+            this.gridsSplitContainer.Dock = DockStyle.Fill;
+            this.gridsSplitContainer.Location = new Point(0, 0);
+            this.gridsSplitContainer.Name = "gridsSplitContainer";
+            this.gridsSplitContainer.Orientation = Orientation.Horizontal;
+            this.gridsSplitContainer.Panel1.Controls.Add(this.presentDataGridView);
+            this.gridsSplitContainer.Panel2.Controls.Add(this.splitContainer1);
+            this.gridsSplitContainer.Size = new Size(496, 394);
+            this.gridsSplitContainer.SplitterDistance = 117;
+            this.gridsSplitContainer.TabIndex = 2;
             // 
             // presentDataGridView
             // 
@@ -396,35 +396,35 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
             this.splitContainer1.Location = new Point(0, 0);
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.Orientation = Orientation.Horizontal;
-            this.splitContainer1.Panel1.Controls.Add(this.futureDatGridView);
+            this.splitContainer1.Panel1.Controls.Add(this.futureDataGridView);
             this.splitContainer1.Panel2.Controls.Add(this.requirementsGridView);
             this.splitContainer1.Size = new Size(496, 273);
             this.splitContainer1.SplitterDistance = 119;
             this.splitContainer1.TabIndex = 3;
             // 
-            // futureDatGridView
+            // futureDataGridView
             // 
-            this.futureDatGridView.AllowUserToAddRows = false;
-            this.futureDatGridView.AllowUserToDeleteRows = false;
-            this.futureDatGridView.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.DisplayedCells;
-            this.futureDatGridView.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableAlwaysIncludeHeaderText;
-            this.futureDatGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            this.futureDatGridView.Dock = DockStyle.Fill;
-            this.futureDatGridView.GridStyles.Style = DataGridViewStyle.Sheet;
-            this.futureDatGridView.GridStyles.StyleBackground = PaletteBackStyle.GridBackgroundSheet;
-            this.futureDatGridView.GridStyles.StyleColumn = GridStyle.Sheet;
-            this.futureDatGridView.GridStyles.StyleDataCells = GridStyle.Sheet;
-            this.futureDatGridView.GridStyles.StyleRow = GridStyle.Sheet;
-            this.futureDatGridView.HideOuterBorders = true;
-            this.futureDatGridView.Location = new Point(0, 0);
-            this.futureDatGridView.Name = "futureDatGridView";
-            this.futureDatGridView.ReadOnly = true;
-            this.futureDatGridView.RowHeadersVisible = false;
+            this.futureDataGridView.AllowUserToAddRows = false;
+            this.futureDataGridView.AllowUserToDeleteRows = false;
+            this.futureDataGridView.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.DisplayedCells;
+            this.futureDataGridView.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableAlwaysIncludeHeaderText;
+            this.futureDataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.futureDataGridView.Dock = DockStyle.Fill;
+            this.futureDataGridView.GridStyles.Style = DataGridViewStyle.Sheet;
+            this.futureDataGridView.GridStyles.StyleBackground = PaletteBackStyle.GridBackgroundSheet;
+            this.futureDataGridView.GridStyles.StyleColumn = GridStyle.Sheet;
+            this.futureDataGridView.GridStyles.StyleDataCells = GridStyle.Sheet;
+            this.futureDataGridView.GridStyles.StyleRow = GridStyle.Sheet;
+            this.futureDataGridView.HideOuterBorders = true;
+            this.futureDataGridView.Location = new Point(0, 0);
+            this.futureDataGridView.Name = "futureDataGridView";
+            this.futureDataGridView.ReadOnly = true;
+            this.futureDataGridView.RowHeadersVisible = false;
             futureRowsCellStyle.WrapMode = DataGridViewTriState.True;
-            this.futureDatGridView.RowsDefaultCellStyle = futureRowsCellStyle;
-            this.futureDatGridView.Size = new Size(492, 115);
-            this.futureDatGridView.StateCommon.BackStyle = PaletteBackStyle.GridBackgroundSheet;
-            this.futureDatGridView.TabIndex = 3;
+            this.futureDataGridView.RowsDefaultCellStyle = futureRowsCellStyle;
+            this.futureDataGridView.Size = new Size(492, 115);
+            this.futureDataGridView.StateCommon.BackStyle = PaletteBackStyle.GridBackgroundSheet;
+            this.futureDataGridView.TabIndex = 3;
             // 
             // requirementsGridView
             // 
@@ -489,17 +489,17 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.Controls.Add(this.kryptonSplitContainer1);
+            this.Controls.Add(this.gridsSplitContainer);
             this.Name = "GridEvaluation";
             this.Size = new Size(496, 394);
-            this.kryptonSplitContainer1.Panel1.ResumeLayout(false);
-            this.kryptonSplitContainer1.Panel2.ResumeLayout(false);
-            this.kryptonSplitContainer1.ResumeLayout(false);
+            this.gridsSplitContainer.Panel1.ResumeLayout(false);
+            this.gridsSplitContainer.Panel2.ResumeLayout(false);
+            this.gridsSplitContainer.ResumeLayout(false);
             ((ISupportInitialize)(this.presentDataGridView)).EndInit();
             this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.Panel2.ResumeLayout(false);
             this.splitContainer1.ResumeLayout(false);
-            ((ISupportInitialize)(this.futureDatGridView)).EndInit();
+            ((ISupportInitialize)(this.futureDataGridView)).EndInit();
             ((ISupportInitialize)(this.requirementsGridView)).EndInit();
             this.ResumeLayout(false);
         }

@@ -106,7 +106,7 @@ namespace PriveRia.DemographyCheck.Tests.Client {
 
 			// Row percentages: 2 of the 10 employees are 55 to 59.
 			Assert.Equal(Count(2, 20), Cell(present, "Gesamt", "55-59"));
-			Assert.Equal(Count(1), Cell(Find<DataGridView>(form, "futureDatGridView"), "Gesamt", "55-59").Split('\r')[0]);
+			Assert.Equal(Count(1), Cell(Find<DataGridView>(form, "futureDataGridView"), "Gesamt", "55-59").Split('\r')[0]);
 			Assert.StartsWith(Count(-3), Cell(Find<DataGridView>(form, "requirementsGridView"), "Gesamt", "FurtherEmployment"));
 
 			// Column percentages: the one Meister of 55 to 59 is half of that age band.
