@@ -39,11 +39,11 @@ namespace PriveRia.DemographyCheck.Compatibility
 
 		public static OldAgeStructureTemplate Open(string name) {
 			OldAgeStructureTemplate ageStructureTemplate = null;
-			System.IO.Stream streem = Assembly.GetExecutingAssembly().GetManifestResourceStream(
+			System.IO.Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(
 				"PriveRia.DemographyCheck.WindowsClient.Templates." + name + ".xml");
 			XmlSerializer xmlSerializer = new XmlSerializer(typeof(OldAgeStructureTemplate));
-			ageStructureTemplate = (OldAgeStructureTemplate)xmlSerializer.Deserialize(streem);
-			streem.Close();
+			ageStructureTemplate = (OldAgeStructureTemplate)xmlSerializer.Deserialize(stream);
+			stream.Close();
 			return ageStructureTemplate;
 		}
 

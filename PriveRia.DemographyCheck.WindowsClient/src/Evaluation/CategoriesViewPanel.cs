@@ -396,28 +396,28 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
         {
             foreach (TreeNode node in this.seriesTreeView.Nodes)
             {
-                bool doBreak = false;
-                if (node.Nodes.Count > 0) doBreak = node.Nodes[0].Checked;
-                else doBreak = node.Checked;
+                bool referenceChecked = false;
+                if (node.Nodes.Count > 0) referenceChecked = node.Nodes[0].Checked;
+                else referenceChecked = node.Checked;
 
-                bool doArrange = true;
+                bool uniform = true;
 
                 foreach (TreeNode subNode in node.Nodes)
                 {
                     if (subNode.Checked) subNode.StateImageKey = "Checked";
                     else subNode.StateImageKey = "Unchecked";
 
-                    if (doBreak == subNode.Checked) continue;
-                    else doArrange = false;
+                    if (referenceChecked == subNode.Checked) continue;
+                    else uniform = false;
                 }
 
-                if (!doArrange) node.StateImageKey = "Mixed";
-                else if (doBreak) node.StateImageKey = "Checked";
-                else if (!doBreak) node.StateImageKey = "Unchecked";
+                if (!uniform) node.StateImageKey = "Mixed";
+                else if (referenceChecked) node.StateImageKey = "Checked";
+                else if (!referenceChecked) node.StateImageKey = "Unchecked";
 
                 // A category counts as checked only while all its children are, so a click on it
                 // shows a mixed or unchecked category and hides a checked one.
-                if (node.Nodes.Count > 0) node.Checked = doArrange && doBreak;
+                if (node.Nodes.Count > 0) node.Checked = uniform && referenceChecked;
             }
         }
     }

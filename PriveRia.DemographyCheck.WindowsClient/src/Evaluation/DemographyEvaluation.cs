@@ -134,20 +134,20 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 			SeriesReferences.Add(new SeriesReference());
 			// Add each category value
 			if (DemographyAnalysis.Current.AnalysisMethod == AnalysisMethods.ByDepartment) {
-				foreach (string analysis in DemographyAnalysis.Current.Categories) {
-					List<object> categoryValues = DemographyAnalysis.Current.GetCategoryValues(analysis);
+				foreach (string category in DemographyAnalysis.Current.Categories) {
+					List<object> categoryValues = DemographyAnalysis.Current.GetCategoryValues(category);
 					// A category with only one value would duplicate the whole-company series, so
 					// it is skipped.
 					if (categoryValues.Count > 1) {
 						foreach (object categoryValue in categoryValues) {
-							SeriesReferences.Add(new SeriesReference(analysis, categoryValue));
+							SeriesReferences.Add(new SeriesReference(category, categoryValue));
 						}
 					}
 				}
 			}
 			else {
-				foreach (string a in DemographyAnalysis.Current.QualificationCategories) {
-					SeriesReferences.Add(new SeriesReference("$Qualification", (object)a));
+				foreach (string qualification in DemographyAnalysis.Current.QualificationCategories) {
+					SeriesReferences.Add(new SeriesReference("$Qualification", (object)qualification));
 				}
 			}
 			SeriesReferences.Sort(new SeriesReferenceComparer());
@@ -171,12 +171,12 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 		}
 
 		public decimal CalculateAverageAge(List<Employee> employees) {
-			decimal d = 0;
+			decimal ageSum = 0;
 			foreach (Employee e in employees) {
-				d += e.Age;
+				ageSum += e.Age;
 			}
 			// An empty list gives 0 rather than dividing by zero.
-			return employees.Count > 0 ? d / employees.Count : 0;
+			return employees.Count > 0 ? ageSum / employees.Count : 0;
 		}
 
 		public int CalculateActiveEmployeeSum(List<Employee> employees) {
@@ -190,10 +190,10 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 		/// 0.
 		/// </summary>
 		public decimal CalculateEstimator(List<Employee> employees) {
-			decimal x_15 = CalculateAverageAge(employees);
+			decimal averageAge = CalculateAverageAge(employees);
 			decimal sum = 0;
 			foreach (Employee e in employees) {
-				sum += (decimal)Math.Pow((double)(e.Age - x_15), 2); // power of 2
+				sum += (decimal)Math.Pow((double)(e.Age - averageAge), 2); // power of 2
 			}
 			if (employees.Count > 1)
 				return (decimal)Math.Sqrt(Convert.ToDouble(1m / (employees.Count - 1) * sum));

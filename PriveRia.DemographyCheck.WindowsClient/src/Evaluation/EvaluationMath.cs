@@ -48,31 +48,31 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 				1.00000000000000000320E0
 			};
 			double a, signGamma;
-			double absFloorX = Math.Abs(x);
+			double absX = Math.Abs(x);
 
 			// Above 33 in magnitude the Stirling formula is used; negative values go through the
 			// reflection formula.
-			if (absFloorX > 33) {
+			if (absX > 33) {
 				if (x < 0) {
-					double floorX = (double)Math.Floor(absFloorX);
+					double floorX = (double)Math.Floor(absX);
 					// Gamma has poles at negative integers.
-					if (floorX == absFloorX) throw new ArithmeticException("gamma: overflow");
+					if (floorX == absX) throw new ArithmeticException("gamma: overflow");
 					// The sign alternates between the poles: negative when the integer part is even.
 					signGamma = ((long)floorX % 2 == 0) ? -1.0 : 1.0;
 					// Reflection formula GAMMA(x) = M_PI / (sin(M_PI x) GAMMA(1 - x))
 					// Z is fractional part of x
-					double z = absFloorX - floorX;
+					double z = absX - floorX;
 
 					// The fractional part is folded into [-0.5, 0.5] before taking the sine.
 					if (z > 0.5) {
 						floorX += 1.0;
-						z = absFloorX - floorX;
+						z = absX - floorX;
 					}
-					z = absFloorX * Math.Sin(Math.PI * z);
+					z = absX * Math.Sin(Math.PI * z);
 					if (z == 0) throw new ArithmeticException("gamma: overflow");
 
 					z = Math.Abs(z);
-					z = Math.PI / (z * stirf(absFloorX));
+					z = Math.PI / (z * stirf(absX));
 
 					return signGamma * z;
 				}
@@ -117,8 +117,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 
 			x -= 2.0;
 			a = polevl(x, p, 6);
-			absFloorX = polevl(x, q, 7);
-			return (signGamma * a / absFloorX);
+			absX = polevl(x, q, 7);
+			return (signGamma * a / absX);
 		}
 
 		/// <summary>

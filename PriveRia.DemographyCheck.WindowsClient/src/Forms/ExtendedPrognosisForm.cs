@@ -21,10 +21,10 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms {
 
 		#region Eigenschaften
 
-		private Prognosis dt;
+		private Prognosis prognosis;
 		public Prognosis Prognosis {
-			get { return this.dt; }
-			set { this.dt = value; }
+			get { return this.prognosis; }
+			set { this.prognosis = value; }
 		}
 
 		#endregion Eigenschaften

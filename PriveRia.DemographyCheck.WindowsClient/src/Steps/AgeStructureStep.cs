@@ -175,20 +175,20 @@ namespace PriveRia.DemographyCheck.WindowsClient.Steps
 
             if (!ValidateEmployeesCount(curEmployees.Count, template.AgeSections)) return;
 
-            foreach (AgeSection item in template.AgeSections)
+            foreach (AgeSection ageSection in template.AgeSections)
             {
-                if (item.Employees.Count > 0)
+                if (ageSection.Employees.Count > 0)
                 {
                     // Share of this band in employees: headcount times the template's per-band
                     // value over 100, rounded. Example: 37 employees and a band value of 20 give
                     // 7.4, which rounds to 7.
-                    var count = Convert.ToInt32(Decimal.Round(curEmployees.Count * item.Employees.Count / 100m, 0));
+                    var count = Convert.ToInt32(Decimal.Round(curEmployees.Count * ageSection.Employees.Count / 100m, 0));
                     for (var i = 0; i < count; i++)
                     {
                         // Rounding up can ask for more employees than remain, so filling stops
                         // once the working copy is empty.
                         if (workEmployees.Count == 0) break;
-                        workEmployees[0].Age = item.AverageAge;
+                        workEmployees[0].Age = ageSection.AverageAge;
                         workEmployees.RemoveAt(0);
                     }
                 }
@@ -210,19 +210,19 @@ namespace PriveRia.DemographyCheck.WindowsClient.Steps
 
         private bool ValidateEmployeesCount(int employeesCount, List<AgeSection> templateAgeSections)
         {
-            var num = 0;
+            var minimumEmployeesCount = 0;
             // Minimum headcount for templates: 50 for exact ages, and half the template's band
             // count for band entry.
             if (DemographyAnalysis.Current.CollectionMethod == CollectionMethods.Exact)
-                num = 50;
+                minimumEmployeesCount = 50;
             else if (DemographyAnalysis.Current.CollectionMethod == CollectionMethods.Sections)
-                num = templateAgeSections.Count/2;
+                minimumEmployeesCount = templateAgeSections.Count/2;
 
-            if (employeesCount < num)
+            if (employeesCount < minimumEmployeesCount)
             {
                 MessageBox.Show(String.Format(
                     "Die Anzahl der Mitarbeiter ist zu klein, um mit den Schaltflächen automatisch eine typische betriebiche Altersstruktur einzustellen.\n\r\r\nSie benötigen für die Nutzung dieser Funktion mehr als {0} Mitarbeiter.\n\rBitte erhöhen Sie die Anzahl der Mitarbeiter z.B. indem Sie die Altersstruktur für das gesamte Unternehmen oder größere Gruppen oder Bereiche erfassen.",
-                    num),
+                    minimumEmployeesCount),
                     "Vorgabe einstellen", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 return false;
