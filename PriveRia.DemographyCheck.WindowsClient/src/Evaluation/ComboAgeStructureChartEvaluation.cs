@@ -73,10 +73,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 			}
 			chart.SeriesCollection.Add(s);
 
-			List<Employee> employeeList = (timeShift == 0) ? reference.PresentEmployees : reference.FutureEmployees;
 			List<AgeSection> ageSectionList = (timeShift == 0) ? reference.PresentAgeSections : reference.FutureAgeSections;
 
-			float median = (float)evaluation.CalculateMedian(employeeList);
 			// Percentages always use the present head count as the base, so a shifted curve shows
 			// change against today's staff, not its own total.
 			decimal employeeSum = reference.PresentEmployees.Count;
@@ -88,7 +86,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 
 				float y = 0;
 				if (!evaluation.ShowPercentages) {
-					y = (float)a.Employees.Count;
+					y = a.Employees.Count;
 				}
 				else if (evaluation.ShowPercentages && employeeSum > 0) {
 					// E.g. 12 employees in a band out of 80 present gives 15%.

@@ -147,7 +147,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 			}
 			else {
 				foreach (string qualification in DemographyAnalysis.Current.QualificationCategories) {
-					SeriesReferences.Add(new SeriesReference("$Qualification", (object)qualification));
+					SeriesReferences.Add(new SeriesReference("$Qualification", qualification));
 				}
 			}
 			SeriesReferences.Sort(new SeriesReferenceComparer());
@@ -208,8 +208,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 				.GetOlderEmployees(reference.FutureEmployees, IntervalFrom, IntervalTo);
 			// Positive when more employees fall into the interval in the future than now, e.g. 14
 			// future minus 9 present gives 5.
-			int number = futureEmployees.Count - presentEmployees.Count;
-			return number;
+			return futureEmployees.Count - presentEmployees.Count;
 		}
 
 		public int CalculateEmployeeReplacement(SeriesReference reference) {

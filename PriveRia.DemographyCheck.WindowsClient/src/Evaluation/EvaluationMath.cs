@@ -47,14 +47,14 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 				7.14304917030273074E-2,
 				1.00000000000000000320E0
 			};
-			double a, signGamma;
+			double signGamma;
 			double absX = Math.Abs(x);
 
 			// Above 33 in magnitude the Stirling formula is used; negative values go through the
 			// reflection formula.
 			if (absX > 33) {
 				if (x < 0) {
-					double floorX = (double)Math.Floor(absX);
+					double floorX = Math.Floor(absX);
 					// Gamma has poles at negative integers.
 					if (floorX == absX) throw new ArithmeticException("gamma: overflow");
 					// The sign alternates between the poles: negative when the integer part is even.
@@ -116,9 +116,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation {
 			if ((x == 2.0) || (x == 3.0)) return signGamma;
 
 			x -= 2.0;
-			a = polevl(x, p, 6);
-			absX = polevl(x, q, 7);
-			return (signGamma * a / absX);
+			return (signGamma * polevl(x, p, 6) / polevl(x, q, 7));
 		}
 
 		/// <summary>

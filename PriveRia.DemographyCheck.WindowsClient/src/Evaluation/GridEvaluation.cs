@@ -216,7 +216,6 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
             row.Tag = reference;
             row.Cells["Name"].Value = reference.Title;
 
-            List<Employee> employees = (timeShift != 0) ? reference.FutureEmployees : reference.PresentEmployees;
             List<AgeSection> ageSections = (timeShift != 0) ? reference.FutureAgeSections : reference.PresentAgeSections;
 
             // The row total is the sum of the section counts, so employees who fall in no section

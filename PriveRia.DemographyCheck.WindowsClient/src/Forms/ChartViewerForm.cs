@@ -60,7 +60,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
             chart.Location = new Point((Size.Width - newSize.Width) / 2, (Size.Height - newSize.Height) / 2);
             // One factor for fonts and line width, taken from the width ratio; e.g. a 284-wide
             // chart scaled to 1920 gives about 6.76.
-            scaleFactor = ((float)newSize.Width) / ((float)sourceChart.Size.Width);
+            scaleFactor = (float)newSize.Width / sourceChart.Size.Width;
             ScaleChart();
 
             this.Show();

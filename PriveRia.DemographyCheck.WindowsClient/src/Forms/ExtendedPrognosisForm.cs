@@ -70,9 +70,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms {
 			// and the shared evaluation and then compute. The defaults above must therefore be in
 			// place first. The designer leaves these controls at their default range of 0 to 100,
 			// and a value outside that range throws.
-			this.timeSpanNumericUpDown.Value = (Decimal)this.Prognosis.TimeSpan;
-			this.intervallFromNumericUpDown.Value = (Decimal)this.Prognosis.IntervalFrom;
-			this.intervallToNumericUpDown.Value = (Decimal)this.Prognosis.IntervalTo;
+			this.timeSpanNumericUpDown.Value = this.Prognosis.TimeSpan;
+			this.intervallFromNumericUpDown.Value = this.Prognosis.IntervalFrom;
+			this.intervallToNumericUpDown.Value = this.Prognosis.IntervalTo;
 			this.evaluationDateTimePicker.Value = this.Prognosis.EffectiveDate;
 
 			this.UpdateAnalysisMethodButtons();

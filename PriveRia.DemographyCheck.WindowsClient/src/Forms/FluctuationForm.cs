@@ -271,7 +271,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
                     int sumAbsolute = 0;
                     foreach (PrognosisAgeSection section in SubCategory.AgeSections)
                     {
-                        if ((object)section != (object)currentSection)
+                        if (section != currentSection)
                             sumAbsolute += section.Absolute;
                     }
 

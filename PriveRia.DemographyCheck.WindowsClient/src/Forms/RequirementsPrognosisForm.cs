@@ -339,12 +339,12 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 				// control's Tag.
 				this.gridPanel.Tag = tableRow;
 				CreateTextCell(row, 0, 1, 150, reference.Subcategory.SubCategory as string, AnchorStyles.Left, FontStyle.Regular);
-				tableRow.Absolute = CreateUpDownCell(row, 1, (decimal)reference.Subcategory.EmployeeCount, true);
+				tableRow.Absolute = CreateUpDownCell(row, 1, reference.Subcategory.EmployeeCount, true);
 				// Departures are shown as negative numbers.
 				tableRow.PensionDiffAbsolute = CreateUpDownCell(row, 2, -reference.Subcategory.ReplacedEmployeesPensionAndFluctuation, true);
 				tableRow.PensionDiffPercent = CreateUpDownCell(row, 3, -reference.Subcategory.ReplacedEmployeesPensionAndFluctuationPercent, true);
 				tableRow.PensionDiffPercent.DecimalPlaces = 1;
-				tableRow.PensionAbsolute = CreateUpDownCell(row, 4, ((decimal)reference.Subcategory.EmployeeCount - reference.Subcategory.ReplacedEmployeesPensionAndFluctuation), true);
+				tableRow.PensionAbsolute = CreateUpDownCell(row, 4, (reference.Subcategory.EmployeeCount - reference.Subcategory.ReplacedEmployeesPensionAndFluctuation), true);
 				tableRow.CustomDiffAbsolute = CreateUpDownCell(row, 5, reference.Subcategory.CustomEmployeesChanges, false);
 				// Planned changes cannot be negative.
 				tableRow.CustomDiffAbsolute.Minimum = 0;

@@ -21,8 +21,8 @@ namespace PriveRia.Util.Drawing
 
             // size the image so it doesn;t fill the picture control by using a scaling factor
 
-            double scaleFactorWidth = (double)maxSize.Width / (double)size.Width;
-            double scaleFactorHeight = (double)maxSize.Height / (double)size.Height;
+            double scaleFactorWidth = (double)maxSize.Width / size.Width;
+            double scaleFactorHeight = (double)maxSize.Height / size.Height;
 
             // The smaller factor makes both sides fit.
             double scaleFactor = Math.Min(scaleFactorWidth, scaleFactorHeight);
