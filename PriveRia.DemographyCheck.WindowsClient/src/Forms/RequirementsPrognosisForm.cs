@@ -152,7 +152,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 		#region GUI
 		private void RequirementsPrognosisForm_Load(object sender, EventArgs e)
 		{
-			LoadAgeSections();
+			LoadSubcategories();
 		}
 		#endregion
 
@@ -282,7 +282,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Forms
 		}
 
 		
-		public void LoadAgeSections()
+		public void LoadSubcategories()
 		{			
 			this.gridPanel.SuspendLayout();
 
