@@ -37,9 +37,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(NavigationViewPanel));
 			this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
-			this.chartEvaluationCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckButton();
-			this.gridEvaluationCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckButton();
-			this.showPercentagesCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckButton();
+			this.chartEvaluationCheckButton = new ComponentFactory.Krypton.Toolkit.KryptonCheckButton();
+			this.gridEvaluationCheckButton = new ComponentFactory.Krypton.Toolkit.KryptonCheckButton();
+			this.showPercentagesCheckButton = new ComponentFactory.Krypton.Toolkit.KryptonCheckButton();
 			this.rowPercentageCheckButton = new ComponentFactory.Krypton.Toolkit.KryptonCheckButton();
 			this.columPercentageCheckButton = new ComponentFactory.Krypton.Toolkit.KryptonCheckButton();
 			this.screenshotButton = new ComponentFactory.Krypton.Toolkit.KryptonButton();
@@ -48,9 +48,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 			this.toolTip = new System.Windows.Forms.ToolTip(this.components);
 			this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
 			this.flowLayoutPanel1.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.chartEvaluationCheckBox)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.gridEvaluationCheckBox)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.showPercentagesCheckBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.chartEvaluationCheckButton)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.gridEvaluationCheckButton)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.showPercentagesCheckButton)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.rowPercentageCheckButton)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.columPercentageCheckButton)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.screenshotButton)).BeginInit();
@@ -60,9 +60,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 			// 
 			this.flowLayoutPanel1.AutoSize = true;
 			this.flowLayoutPanel1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-			this.flowLayoutPanel1.Controls.Add(this.chartEvaluationCheckBox);
-			this.flowLayoutPanel1.Controls.Add(this.gridEvaluationCheckBox);
-			this.flowLayoutPanel1.Controls.Add(this.showPercentagesCheckBox);
+			this.flowLayoutPanel1.Controls.Add(this.chartEvaluationCheckButton);
+			this.flowLayoutPanel1.Controls.Add(this.gridEvaluationCheckButton);
+			this.flowLayoutPanel1.Controls.Add(this.showPercentagesCheckButton);
 			this.flowLayoutPanel1.Controls.Add(this.rowPercentageCheckButton);
 			this.flowLayoutPanel1.Controls.Add(this.columPercentageCheckButton);
 			this.flowLayoutPanel1.Controls.Add(this.screenshotButton);
@@ -74,50 +74,50 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 			this.flowLayoutPanel1.Size = new System.Drawing.Size(535, 46);
 			this.flowLayoutPanel1.TabIndex = 66;
 			// 
-			// chartEvaluationCheckBox
+			// chartEvaluationCheckButton
 			// 
-			this.chartEvaluationCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.chartEvaluationCheckBox.AutoSize = true;
-			this.chartEvaluationCheckBox.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-			this.chartEvaluationCheckBox.Checked = true;
-			this.chartEvaluationCheckBox.Location = new System.Drawing.Point(11, 11);
-			this.chartEvaluationCheckBox.Name = "chartEvaluationCheckBox";
-			this.chartEvaluationCheckBox.Size = new System.Drawing.Size(71, 24);
-			this.chartEvaluationCheckBox.TabIndex = 0;
-			this.chartEvaluationCheckBox.Text = "Grafisch";
-			this.chartEvaluationCheckBox.Values.ExtraText = "";
-			this.chartEvaluationCheckBox.Values.Image = ((System.Drawing.Image)(resources.GetObject("chartEvaluationCheckBox.Values.Image")));
-			this.chartEvaluationCheckBox.Values.Text = "Grafisch";
+			this.chartEvaluationCheckButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.chartEvaluationCheckButton.AutoSize = true;
+			this.chartEvaluationCheckButton.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+			this.chartEvaluationCheckButton.Checked = true;
+			this.chartEvaluationCheckButton.Location = new System.Drawing.Point(11, 11);
+			this.chartEvaluationCheckButton.Name = "chartEvaluationCheckButton";
+			this.chartEvaluationCheckButton.Size = new System.Drawing.Size(71, 24);
+			this.chartEvaluationCheckButton.TabIndex = 0;
+			this.chartEvaluationCheckButton.Text = "Grafisch";
+			this.chartEvaluationCheckButton.Values.ExtraText = "";
+			this.chartEvaluationCheckButton.Values.Image = ((System.Drawing.Image)(resources.GetObject("chartEvaluationCheckButton.Values.Image")));
+			this.chartEvaluationCheckButton.Values.Text = "Grafisch";
 			// 
-			// gridEvaluationCheckBox
+			// gridEvaluationCheckButton
 			// 
-			this.gridEvaluationCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.gridEvaluationCheckBox.AutoSize = true;
-			this.gridEvaluationCheckBox.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-			this.gridEvaluationCheckBox.Location = new System.Drawing.Point(88, 11);
-			this.gridEvaluationCheckBox.Name = "gridEvaluationCheckBox";
-			this.gridEvaluationCheckBox.Size = new System.Drawing.Size(92, 24);
-			this.gridEvaluationCheckBox.TabIndex = 1;
-			this.gridEvaluationCheckBox.Text = "Tabellarisch";
-			this.gridEvaluationCheckBox.Values.ExtraText = "";
-			this.gridEvaluationCheckBox.Values.Image = ((System.Drawing.Image)(resources.GetObject("gridEvaluationCheckBox.Values.Image")));
-			this.gridEvaluationCheckBox.Values.Text = "Tabellarisch";
+			this.gridEvaluationCheckButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.gridEvaluationCheckButton.AutoSize = true;
+			this.gridEvaluationCheckButton.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+			this.gridEvaluationCheckButton.Location = new System.Drawing.Point(88, 11);
+			this.gridEvaluationCheckButton.Name = "gridEvaluationCheckButton";
+			this.gridEvaluationCheckButton.Size = new System.Drawing.Size(92, 24);
+			this.gridEvaluationCheckButton.TabIndex = 1;
+			this.gridEvaluationCheckButton.Text = "Tabellarisch";
+			this.gridEvaluationCheckButton.Values.ExtraText = "";
+			this.gridEvaluationCheckButton.Values.Image = ((System.Drawing.Image)(resources.GetObject("gridEvaluationCheckButton.Values.Image")));
+			this.gridEvaluationCheckButton.Values.Text = "Tabellarisch";
 			// 
-			// showPercentagesCheckBox
+			// showPercentagesCheckButton
 			// 
-			this.showPercentagesCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.showPercentagesCheckBox.AutoSize = true;
-			this.showPercentagesCheckBox.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-			this.showPercentagesCheckBox.Location = new System.Drawing.Point(193, 11);
-			this.showPercentagesCheckBox.Margin = new System.Windows.Forms.Padding(10, 3, 3, 3);
-			this.showPercentagesCheckBox.Name = "showPercentagesCheckBox";
-			this.showPercentagesCheckBox.Size = new System.Drawing.Size(68, 24);
-			this.showPercentagesCheckBox.TabIndex = 2;
-			this.showPercentagesCheckBox.Text = "Prozentual";
-			this.showPercentagesCheckBox.Values.ExtraText = "";
-			this.showPercentagesCheckBox.Values.Image = null;
-			this.showPercentagesCheckBox.Values.Text = "Prozentual";
-			this.showPercentagesCheckBox.CheckedChanged += new System.EventHandler(this.invokeUpdateRequired);
+			this.showPercentagesCheckButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.showPercentagesCheckButton.AutoSize = true;
+			this.showPercentagesCheckButton.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+			this.showPercentagesCheckButton.Location = new System.Drawing.Point(193, 11);
+			this.showPercentagesCheckButton.Margin = new System.Windows.Forms.Padding(10, 3, 3, 3);
+			this.showPercentagesCheckButton.Name = "showPercentagesCheckButton";
+			this.showPercentagesCheckButton.Size = new System.Drawing.Size(68, 24);
+			this.showPercentagesCheckButton.TabIndex = 2;
+			this.showPercentagesCheckButton.Text = "Prozentual";
+			this.showPercentagesCheckButton.Values.ExtraText = "";
+			this.showPercentagesCheckButton.Values.Image = null;
+			this.showPercentagesCheckButton.Values.Text = "Prozentual";
+			this.showPercentagesCheckButton.CheckedChanged += new System.EventHandler(this.invokeUpdateRequired);
 			// 
 			// rowPercentageCheckButton
 			// 
@@ -180,9 +180,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 			// 
 			// evaluationTypeCheckSet
 			// 
-			this.evaluationTypeCheckSet.CheckButtons.Add(this.chartEvaluationCheckBox);
-			this.evaluationTypeCheckSet.CheckButtons.Add(this.gridEvaluationCheckBox);
-			this.evaluationTypeCheckSet.CheckedButton = this.chartEvaluationCheckBox;
+			this.evaluationTypeCheckSet.CheckButtons.Add(this.chartEvaluationCheckButton);
+			this.evaluationTypeCheckSet.CheckButtons.Add(this.gridEvaluationCheckButton);
+			this.evaluationTypeCheckSet.CheckedButton = this.chartEvaluationCheckButton;
 			this.evaluationTypeCheckSet.CheckedButtonChanged += new System.EventHandler(this.invokeUpdateRequired);
 			// 
 			// toolTip
@@ -207,9 +207,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 			this.Size = new System.Drawing.Size(535, 46);
 			this.flowLayoutPanel1.ResumeLayout(false);
 			this.flowLayoutPanel1.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.chartEvaluationCheckBox)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.gridEvaluationCheckBox)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.showPercentagesCheckBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.chartEvaluationCheckButton)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.gridEvaluationCheckButton)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.showPercentagesCheckButton)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.rowPercentageCheckButton)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.columPercentageCheckButton)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.screenshotButton)).EndInit();
@@ -221,9 +221,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 		#endregion
 
 		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
-		private ComponentFactory.Krypton.Toolkit.KryptonCheckButton chartEvaluationCheckBox;
-		private ComponentFactory.Krypton.Toolkit.KryptonCheckButton gridEvaluationCheckBox;
-		private ComponentFactory.Krypton.Toolkit.KryptonCheckButton showPercentagesCheckBox;
+		private ComponentFactory.Krypton.Toolkit.KryptonCheckButton chartEvaluationCheckButton;
+		private ComponentFactory.Krypton.Toolkit.KryptonCheckButton gridEvaluationCheckButton;
+		private ComponentFactory.Krypton.Toolkit.KryptonCheckButton showPercentagesCheckButton;
 		private ComponentFactory.Krypton.Toolkit.KryptonCheckButton rowPercentageCheckButton;
 		private ComponentFactory.Krypton.Toolkit.KryptonCheckButton columPercentageCheckButton;
 		private ComponentFactory.Krypton.Toolkit.KryptonButton screenshotButton;

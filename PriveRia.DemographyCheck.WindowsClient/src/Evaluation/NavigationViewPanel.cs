@@ -13,8 +13,8 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 			{
 				// Grid mode has no separate toggle. The check set allows unchecking, so no checked
 				// button means no percentages.
-				return chartEvaluationCheckBox.Checked && showPercentagesCheckBox.Checked
-				  || gridEvaluationCheckBox.Checked && percentagesCheckSet.CheckedButton != null;
+				return chartEvaluationCheckButton.Checked && showPercentagesCheckButton.Checked
+				  || gridEvaluationCheckButton.Checked && percentagesCheckSet.CheckedButton != null;
 			}
 		}
 
@@ -27,7 +27,7 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 		{
 			get
 			{
-				return chartEvaluationCheckBox.Checked ? EvaluationTypes.Chart : EvaluationTypes.Grid;
+				return chartEvaluationCheckButton.Checked ? EvaluationTypes.Chart : EvaluationTypes.Grid;
 			}
 		}
 
@@ -38,9 +38,9 @@ namespace PriveRia.DemographyCheck.WindowsClient.Evaluation
 
 		void invokeUpdateRequired(object sender, EventArgs e)
 		{
-			showPercentagesCheckBox.Visible = chartEvaluationCheckBox.Checked;
+			showPercentagesCheckButton.Visible = chartEvaluationCheckButton.Checked;
 			rowPercentageCheckButton.Visible =
-				columPercentageCheckButton.Visible = gridEvaluationCheckBox.Checked;
+				columPercentageCheckButton.Visible = gridEvaluationCheckButton.Checked;
 
 			if (UpdateRequired != null)
 				UpdateRequired(this, new EventArgs());

@@ -100,7 +100,7 @@ namespace PriveRia.DemographyCheck.Tests.Client {
 		public void NavigationSwitchesToGridsWithCountsAndPercentages() {
 			ShowEvaluation(AnalysisMethods.Qualification);
 			SetPrognosis("timeShiftNumericUpDown", 10);
-			Find<CheckBox>(form, "gridEvaluationCheckBox").Checked = true;
+			Find<CheckBox>(form, "gridEvaluationCheckButton").Checked = true;
 			DataGridView present = Find<DataGridView>(form, "presentDataGridView");
 			Assert.True(present.Visible);
 
@@ -144,7 +144,7 @@ namespace PriveRia.DemographyCheck.Tests.Client {
 			Assert.Contains(Find<FlowLayoutPanel>(form, "filterPanel").Controls.Cast<Control>(), c => c.Text == "Qualifikation: Geselle");
 			Assert.Equal("6 von 10 Beschäftigten", Find<System.Windows.Forms.Label>(form, "employeesCountLabel").Text);
 
-			Find<CheckBox>(form, "gridEvaluationCheckBox").Checked = true;
+			Find<CheckBox>(form, "gridEvaluationCheckButton").Checked = true;
 			DataGridView present = Find<DataGridView>(form, "presentDataGridView");
 			Assert.Equal(new[] { "Gesamt", "Geselle" }, present.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value));
 		}
